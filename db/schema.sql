@@ -1,0 +1,98 @@
+-- NORVEVEX database (PostgreSQL, standing in for the Oracle server the program names).
+-- Load into an empty database: psql -d norvevex -f db/schema.sql
+
+create table branch (
+    copnm      varchar(60) primary key,
+    copaddr    varchar(120) not null default '',
+    city_name  varchar(60) not null default '',
+    copzip     varchar(20) not null default '',
+    gst_no     varchar(30) not null default '',
+    coptel     varchar(30) not null default '',
+    stk_area   varchar(30) not null default '',
+    pay_code   varchar(30) not null default ''
+);
+
+-- One serial per number prefix and day, for Cst_Mast.NewOrderNo.
+create table order_counter (
+    prefix  varchar(10) not null,
+    day     varchar(6) not null,
+    serial  integer not null,
+    primary key (prefix, day)
+);
+
+create table kind_info (
+    kind_no    varchar(20) primary key,
+    kind_name  varchar(60) not null default ''
+);
+
+create table product_m (
+    p_no     varchar(30) primary key,
+    p_name   varchar(100) not null default '',
+    kind_no  varchar(20) not null references kind_info,
+    price    numeric(12,2) not null default 0,
+    s_price  numeric(12,2) not null default 0
+);
+
+create table cst_mast (
+    cst_no       varchar(30) primary key,
+    cst_name     varchar(100) not null default '',
+    cst_company  varchar(100) not null default '',
+    cst_addr     varchar(200) not null default '',
+    iphone       varchar(30) not null default '',
+    price_code   varchar(1) not null default 'P'
+);
+
+create table work_m (
+    dlv_no        varchar(30) primary key,
+    cst_no        varchar(30) not null references cst_mast,
+    contents      varchar(1000) not null default '',
+    date_time     date not null,
+    work_addr     varchar(200) not null default '',
+    cost_amount   numeric(12,2) not null default 0,
+    sale_amount   numeric(12,2) not null default 0,
+    sub_total     numeric(12,2) not null default 0,
+    charge_fee    numeric(12,2) not null default 0,
+    amount        numeric(12,2) not null default 0,
+    permit_fee    numeric(12,2) not null default 0,
+    vacuumn_fee   numeric(12,2) not null default 0,
+    house_yn      varchar(1) not null default 'N',
+    work_amount   numeric(12,2) not null default 0,
+    work_time     numeric(12,2) not null default 0,
+    confirm_mark  varchar(1) not null default 'N',
+    work_date     date,
+    invoice_mark  varchar(1) not null default 'N',
+    invoice_no    varchar(30) not null default ''
+);
+
+create table work_d (
+    line_no    serial primary key,
+    dlv_no     varchar(30) not null references work_m,
+    p_no       varchar(30) not null references product_m,
+    d_price    numeric(12,2) not null default 0,
+    d_s_price  numeric(12,2) not null default 0,
+    qty        numeric(12,2) not null default 0,
+    p_amount   numeric(12,2) not null default 0,
+    s_amount   numeric(12,2) not null default 0,
+    remark     varchar(200) not null default ''
+);
+
+create table bank_card (
+    card_no    varchar(30) primary key,
+    card_name  varchar(100) not null default '',
+    repay_day  varchar(2) not null default ''
+);
+
+create table payment_name (
+    pay_no    varchar(30) primary key,
+    pay_name  varchar(100) not null default ''
+);
+
+create table bank_account_d (
+    entry_no       serial primary key,
+    card_no        varchar(30) not null references bank_card,
+    pay_date       date not null,
+    account_state  varchar(3) not null,
+    pay_no         varchar(30) not null references payment_name,
+    amount         numeric(12,2) not null default 0,
+    sheet_no       varchar(30) not null default ''
+);

@@ -1,0 +1,80 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace NORVEVEX
+{
+    /// <summary>
+    /// The main window: a menu that opens each screen.
+    /// </summary>
+    public class MainForm : Form
+    {
+        /// <summary>
+        /// Colours of the read-only text boxes on the screens.
+        /// </summary>
+        public static Color Fore_Back_Color = Color.Black;
+        public static Color Fore_Color = Color.White;
+
+        private MenuStrip menuStrip1;
+
+        public MainForm()
+        {
+            InitializeComponent();
+            Add("File", "Exit", null);
+        }
+
+        /// <summary>
+        /// Adds an item under the named top menu; clicking it shows the screen that open makes.
+        /// </summary>
+        private void Add(string menu, string item, Func<Form> open)
+        {
+            ToolStripMenuItem top = null;
+            foreach (ToolStripMenuItem m in menuStrip1.Items)
+            {
+                if (m.Text == menu) top = m;
+            }
+            if (top == null)
+            {
+                top = new ToolStripMenuItem(menu);
+                menuStrip1.Items.Add(top);
+            }
+            top.DropDownItems.Add(item, null, (sender, e) =>
+            {
+                if (open == null)
+                {
+                    Close();
+                    return;
+                }
+                try
+                {
+                    open().Show(this);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+            });
+        }
+
+        private void InitializeComponent()
+        {
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.SuspendLayout();
+            // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Name = "menuStrip1";
+            // 
+            // MainForm
+            // 
+            this.ClientSize = new System.Drawing.Size(1024, 700);
+            this.Controls.Add(this.menuStrip1);
+            this.MainMenuStrip = this.menuStrip1;
+            this.Name = "MainForm";
+            this.Text = "NORVEVEX - " + Login.branch.Copnm;
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}
