@@ -42,6 +42,21 @@ namespace Components.Business
             return Kim_Fun.Select(Read, "select * from " + Join + " where dlv_no = @p0 order by line_no", dlv_no);
         }
 
+        /// <summary>
+        /// The lines of the contracts dated from start to end, both days included.
+        /// </summary>
+        public static List<Work_D> SelectbyDate(DateTime start, DateTime end)
+        {
+            return Kim_Fun.Select(Read, "select * from " + Join + " where date_time between @p0 and @p1 order by date_time, dlv_no, line_no",
+                start.Date, end.Date);
+        }
+
+        public static List<Work_D> SelectbyDate_PNo(string p_no, DateTime start, DateTime end)
+        {
+            return Kim_Fun.Select(Read, "select * from " + Join + " where p_no = @p0 and date_time between @p1 and @p2 order by date_time, dlv_no, line_no",
+                p_no, start.Date, end.Date);
+        }
+
         public static bool Insert(IDataProvider provider, Work_D wd)
         {
             return provider.Execute(
