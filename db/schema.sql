@@ -96,3 +96,23 @@ create table bank_account_d (
     amount         numeric(12,2) not null default 0,
     sheet_no       varchar(30) not null default ''
 );
+
+-- issue 5 (Contracts): labour hours of a contract and the employees who work them.
+create table employee (
+    emp_no      varchar(30) primary key,
+    emp_nm      varchar(100) not null default '',
+    rate_hour   numeric(12,2) not null default 0,
+    start_date  date not null default current_date,
+    end_date    date
+);
+
+create table work_t (
+    line_no        serial primary key,
+    dlv_no         varchar(30) not null references work_m,
+    emp_no         varchar(30) not null references employee,
+    t_work_date    date not null,
+    t_work_time    numeric(12,2) not null default 0,
+    t_work_price   numeric(12,2) not null default 0,
+    t_work_amount  numeric(12,2) not null default 0,
+    remark         varchar(200) not null default ''
+);

@@ -127,6 +127,7 @@ namespace NORVEVEX.Trans
             _wt.EM = emp;
             _wt.Work_Date = DateTime.Parse(dateTimePicker_start.Text);
             _wt.Work_Time = decimal.Parse(textBox_worktime.Text);
+            _wt.Work_Price = _wt.EM.Rate_Hour;
             _wt.Work_Amount =  _wt.Work_Time * _wt.EM.Rate_Hour;
             _wt.Remark = textBox_remark.Text;
             Work_Amount += _wt.Work_Amount;
