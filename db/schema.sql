@@ -96,3 +96,16 @@ create table bank_account_d (
     amount         numeric(12,2) not null default 0,
     sheet_no       varchar(30) not null default ''
 );
+
+-- issue 4: bundles (COMBO_Form). A bundle's price, and each part's, is its product's price.
+create table combo_m (
+    cb_no  varchar(30) primary key,
+    p_no   varchar(30) not null references product_m
+);
+
+create table combo_d (
+    line_no  serial primary key,
+    cb_no    varchar(30) not null references combo_m,
+    p_no     varchar(30) not null references product_m,
+    qty      numeric(12,2) not null default 0
+);

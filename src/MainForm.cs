@@ -20,6 +20,7 @@ namespace NORVEVEX
         public MainForm()
         {
             InitializeComponent();
+            Add("Basic", "Bundles", () => new Basic.COMBO_Form());
             Add("File", "Exit", null);
         }
 

@@ -285,7 +285,7 @@ namespace NORVEVEX.Basic
                     button_del.Enabled = true;
                     button_ADD_D.Enabled = false;
                     textBox_QTY.Text = old_combo_d.qty.ToString("0.00");
-                    textBox_Price.Text = old_combo_d.pm.P_Price.ToString("0.00");
+                    textBox_Price.Text = old_combo_d.pm.Price.ToString("0.00");
 
                 }
             }
