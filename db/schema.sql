@@ -96,3 +96,44 @@ create table bank_account_d (
     amount         numeric(12,2) not null default 0,
     sheet_no       varchar(30) not null default ''
 );
+
+-- issue 9: receipts and bank statistics
+alter table bank_card add column credit_yn varchar(1) not null default 'N';
+
+create table cst_account_d (
+    entry_no    serial primary key,
+    cst_no      varchar(30) not null references cst_mast,
+    pay_date    date not null,
+    date_time   date not null,
+    amount      numeric(12,2) not null default 0,
+    g_tax       numeric(12,2) not null default 0,
+    total       numeric(12,2) not null default 0,
+    remark      varchar(200) not null default '',
+    invoice_no  varchar(30) not null default ''
+);
+
+create table vender_m (
+    vender_no    varchar(30) primary key,
+    vender_name  varchar(100) not null default ''
+);
+
+create table in_stk_m (
+    in_no      varchar(30) primary key,
+    vender_no  varchar(30) not null references vender_m,
+    pay_date   date not null,
+    in_date    date not null,
+    amount     numeric(12,2) not null default 0,
+    total      numeric(12,2) not null default 0
+);
+
+create table in_stk_d (
+    line_no   serial primary key,
+    in_no     varchar(30) not null references in_stk_m,
+    p_no      varchar(30) not null references product_m,
+    in_price  numeric(12,2) not null default 0,
+    in_qty    numeric(12,2) not null default 0,
+    gst       numeric(12,2) not null default 0,
+    pst       numeric(12,2) not null default 0,
+    amount    numeric(12,2) not null default 0,
+    remark    varchar(200) not null default ''
+);

@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using Components.Business;
+using Microsoft.VisualBasic;
 
 namespace NORVEVEX
 {
@@ -20,11 +22,15 @@ namespace NORVEVEX
         public MainForm()
         {
             InitializeComponent();
+            Add("Finance", "Receipts", () => new Finance.CompanyIn_Form());
+            Add("Statistic", "Credit-card repayments", () => new Statistic.CreditCardReturn_Form());
+            Add("Statistic", "Receipts of an invoice", () => Ask("Invoice number", no => new Statistic.InByInoive_Form { Invoice_no = no }));
+            Add("Statistic", "Purchase details", () => Ask("Purchase number", no => new Statistic.InStkD_Form { in_stk_m = In_Stk_M.SelectByInNo(no) }));
             Add("File", "Exit", null);
         }
 
         /// <summary>
-        /// Adds an item under the named top menu; clicking it shows the screen that open makes.
+        /// Adds an item under the named top menu; clicking it shows the screen that open makes (if any).
         /// </summary>
         private void Add(string menu, string item, Func<Form> open)
         {
@@ -47,13 +53,23 @@ namespace NORVEVEX
                 }
                 try
                 {
-                    open().Show(this);
+                    Form form = open();
+                    if (form != null) form.Show(this);
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
                 }
             });
+        }
+
+        /// <summary>
+        /// Asks for the number a screen needs; null (no screen) when nothing is given.
+        /// </summary>
+        private static Form Ask(string prompt, Func<string, Form> open)
+        {
+            string no = Interaction.InputBox(prompt, "NORVEVEX", "");
+            return no == "" ? null : open(no);
         }
 
         private void InitializeComponent()

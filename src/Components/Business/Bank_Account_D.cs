@@ -37,6 +37,15 @@ namespace Components.Business
             return Kim_Fun.Select(Read, "select * from " + Join + " where sheet_no = @p0 order by pay_date, entry_no", sheet_no);
         }
 
+        /// <summary>
+        /// The repayments (IN entries on credit cards) from begin to end, both days included.
+        /// </summary>
+        public static List<Bank_Account_D> SelectByCreditCard_Return(DateTime begin, DateTime end)
+        {
+            return Kim_Fun.Select(Read, "select * from " + Join + " where credit_yn = 'Y' and account_state = 'IN' " +
+                "and pay_date between @p0 and @p1 order by pay_date, entry_no", begin.Date, end.Date);
+        }
+
         public static bool Insert(IDataProvider provider, Bank_Account_D bad)
         {
             return provider.Execute(
