@@ -79,7 +79,8 @@ create table work_d (
 create table bank_card (
     card_no    varchar(30) primary key,
     card_name  varchar(100) not null default '',
-    repay_day  varchar(2) not null default ''
+    repay_day  varchar(2) not null default '',
+    credit_yn  varchar(1) not null default 'N'
 );
 
 create table payment_name (
@@ -131,8 +132,6 @@ create table combo_d (
 );
 
 -- issue 9: receipts and bank statistics
-alter table bank_card add column credit_yn varchar(1) not null default 'N';
-
 create table cst_account_d (
     entry_no    serial primary key,
     cst_no      varchar(30) not null references cst_mast,
