@@ -96,3 +96,46 @@ create table bank_account_d (
     amount         numeric(12,2) not null default 0,
     sheet_no       varchar(30) not null default ''
 );
+
+-- Issue 7, price quotes: the quote item catalogue, and the quotes with their item lines.
+create table pro_kind_m (
+    kind_no    varchar(20) primary key,
+    kind_name  varchar(60) not null default ''
+);
+
+create table pro_kind_d (
+    kind_no  varchar(20) not null references pro_kind_m,
+    pd_no    varchar(30) not null,
+    pd_name  varchar(200) not null default '',
+    price    numeric(12,2) not null default 0,
+    primary key (kind_no, pd_no)
+);
+
+create table cst_quote_m (
+    quote_no      varchar(30) primary key,
+    cst_no        varchar(30) not null references cst_mast,
+    work_addr     varchar(200) not null default '',
+    quote_date    date not null,
+    approve_date  date,
+    sub_total     numeric(12,2) not null default 0,
+    dis_per       numeric(12,2) not null default 100,
+    amount        numeric(12,2) not null default 0,
+    remark        varchar(1000) not null default '',
+    unit          numeric(12,2) not null default 1,
+    discount      numeric(12,2) not null default 0,
+    permit        numeric(12,2) not null default 0,
+    subtotal      numeric(12,2) not null default 0,
+    c_version     numeric(6,1) not null default 1,
+    confirm_mark  varchar(1) not null default 'N'
+);
+
+create table cst_quote_d (
+    quote_no  varchar(30) not null references cst_quote_m,
+    kind_no   varchar(20) not null,
+    pd_no     varchar(30) not null,
+    d_price   numeric(12,2) not null default 0,
+    qty       numeric(12,2) not null default 0,
+    d_amount  numeric(12,2) not null default 0,
+    primary key (quote_no, kind_no, pd_no),
+    foreign key (kind_no, pd_no) references pro_kind_d
+);

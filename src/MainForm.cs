@@ -20,6 +20,7 @@ namespace NORVEVEX
         public MainForm()
         {
             InitializeComponent();
+            Add("PriceQuote", "Quotes", () => new PriceQuote.Quote_Form());
             Add("File", "Exit", null);
         }
 

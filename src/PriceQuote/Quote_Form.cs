@@ -7,8 +7,6 @@ using Components.Business;
 using Interface;
 using Microsoft.Office.Interop.Excel;
 using Point = System.Drawing.Point;
-using Spire.Pdf;
-using Spire.Pdf.Graphics;
 using System.Drawing.Drawing2D;
 using System.Globalization;
 using System.Threading;
@@ -274,7 +272,7 @@ namespace NORVEVEX.PriceQuote
 
                             decimal price = decimal.Parse(myListView1.Items[Index].SubItems[2].Text.ToString());
 
-                            decimal qty = decimal.Parse(textBox_orderqty.Text);
+                            decimal qty = decimal.Parse(myListView1.Items[Index].SubItems[1].Text);
                             myListView1.Items[Index].SubItems[3].Text = (price * qty).ToString("0.00");
                             countsum();
                         }
