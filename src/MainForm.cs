@@ -23,6 +23,7 @@ namespace NORVEVEX
         {
             InitializeComponent();
             Add("Basic", "Bundles", () => new Basic.COMBO_Form());
+            Add("PriceQuote", "Quotes", () => new PriceQuote.Quote_Form());
             Add("Finance", "Receipts", () => new Finance.CompanyIn_Form());
             Add("Statistic", "Credit-card repayments", () => new Statistic.CreditCardReturn_Form());
             Add("Statistic", "Receipts of an invoice", () => Ask("Invoice number", no => new Statistic.InByInoive_Form { Invoice_no = no }));
