@@ -96,3 +96,34 @@ create table bank_account_d (
     amount         numeric(12,2) not null default 0,
     sheet_no       varchar(30) not null default ''
 );
+
+-- issue 5 (contracts): stock per site, the available view, stock-out.
+create table stk_m (
+    site   varchar(30) not null,
+    p_no   varchar(30) not null references product_m,
+    s_qty  numeric(12,2) not null default 0,
+    primary key (site, p_no)
+);
+
+-- Per stock site: the stock quantity and the quantity on lines of contracts marked N, S or I.
+create view view_stkm_avai as
+select s.site, s.p_no, p.p_name, p.kind_no, s.s_qty,
+       coalesce((select sum(d.qty) from work_d d join work_m m using (dlv_no)
+                 where d.p_no = s.p_no and m.confirm_mark in ('N', 'S', 'I')), 0) as m_qty
+from stk_m s join product_m p using (p_no);
+
+create table out_stk_m (
+    out_no      varchar(30) primary key,
+    out_date    date not null,
+    dlv_no      varchar(30) not null references work_m,
+    out_amount  numeric(12,2) not null default 0
+);
+
+create table out_stk_d (
+    line_no    serial primary key,
+    out_no     varchar(30) not null references out_stk_m,
+    p_no       varchar(30) not null references product_m,
+    out_qty    numeric(12,2) not null default 0,
+    out_price  numeric(12,2) not null default 0,
+    od_amount  numeric(12,2) not null default 0
+);

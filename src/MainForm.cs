@@ -20,6 +20,7 @@ namespace NORVEVEX
         public MainForm()
         {
             InitializeComponent();
+            Add("Trans", "Contracts", () => new Trans.Work_Form());
             Add("File", "Exit", null);
         }
 

@@ -402,6 +402,7 @@ namespace NORVEVEX.Trans
                 // and reloaded by the number taken from NewOrderNo.
                 Work_M WM = new Work_M
                 {
+                    Dlv_No = No,
                     cst_mast = cst_mast,
                     Contents =textBox_text.Text,
                     Date_Time = DateTime.Parse(dateTimePicker_start.Text),
@@ -443,7 +444,7 @@ namespace NORVEVEX.Trans
                     // Because of &&, once one insert fails none of the later rows are inserted.
                     have_d = have_d && Work_D.Insert(dataProvider1, wd);
                 }
-                if (have)
+                if (have_d)
                 {
                     dataProvider1.CloseConnection();
                     MessageBox.Show("Contract have successfull！", "Contract", MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
