@@ -147,3 +147,28 @@ create table out_stk_d (
     out_price  numeric(12,2) not null default 0,
     od_amount  numeric(12,2) not null default 0
 );
+
+-- Issue 8, Invoices (INVOICE_Form). Paid_Mark N unpaid, Y paid; sale_comein sums the lines'
+-- sale - cost.
+create table cust_invoice_m (
+    invoice_no    varchar(30) primary key,
+    invoice_date  date not null,
+    cst_no        varchar(30) not null references cst_mast,
+    amount        numeric(12,2) not null default 0,
+    gst           numeric(12,2) not null default 0,
+    pst           numeric(12,2) not null default 0,
+    total         numeric(12,2) not null default 0,
+    balance       numeric(12,2) not null default 0,
+    sale_comein   numeric(12,2) not null default 0,
+    paid_mark     varchar(1) not null default 'N'
+);
+
+create table cust_invoice_d (
+    line_no      serial primary key,
+    invoice_no   varchar(30) not null references cust_invoice_m,
+    order_no     varchar(30) not null references work_m,
+    work_addr    varchar(1200) not null default '',
+    d_amount     numeric(12,2) not null default 0,
+    cost_amount  numeric(12,2) not null default 0,
+    sale_amount  numeric(12,2) not null default 0
+);

@@ -21,6 +21,7 @@ namespace NORVEVEX
         {
             InitializeComponent();
             Add("Trans", "Contracts", () => new Trans.Work_Form());
+            Add("Finance", "Invoices", () => new Finance.INVOICE_Form());
             Add("File", "Exit", null);
         }
 

@@ -192,7 +192,7 @@ namespace NORVEVEX.Finance
                 _run = Cust_Invoice_D.Delete(IDP, dlv_no);
                 cust_invoice_m.Amount -= decimal.Parse(textBox_amount.Text);
                 cust_invoice_m.GST -= decimal.Parse(textBox_gst.Text);
-                cust_invoice_m.Total = total - cust_invoice_m.Amount - cust_invoice_m.GST;
+                cust_invoice_m.Total -= decimal.Parse(textBox_amount.Text) + decimal.Parse(textBox_gst.Text);
                 cust_invoice_m.Balance -= decimal.Parse(textBox_amount.Text);
                 // Reduce Sale_Comein by the selected row's sale minus its cost, read from columns
                 // 5 and 4. A row with sale 300.00 and cost 200.00 takes 100.00 off.

@@ -53,5 +53,14 @@ namespace Components.Business
         {
             return Kim_Fun.Select(Read, "select * from cst_mast where cst_no = @p0", cst_no).FirstOrDefault();
         }
+
+        /// <summary>
+        /// The customers with contracts to invoice (Work_M.SelectByAllNeedInvoice).
+        /// </summary>
+        public static List<Cst_Mast> SelectByCstNeedInvoice()
+        {
+            return Kim_Fun.Select(Read, "select * from cst_mast where cst_no in (select cst_no from work_m " +
+                "where confirm_mark in ('I', 'Y') and invoice_mark = 'N') order by cst_name");
+        }
     }
 }

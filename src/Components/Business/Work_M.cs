@@ -111,5 +111,20 @@ namespace Components.Business
             return provider.Execute("update work_m set work_amount = @p1, work_time = @p2 where dlv_no = @p0",
                 wm.Dlv_No, wm.Work_Amount, wm.Work_Time);
         }
+
+        /// <summary>
+        /// The customer's contracts marked I or Y that are not on an invoice yet.
+        /// </summary>
+        public static List<Work_M> SelectByAllNeedInvoice(string cst_no)
+        {
+            return Kim_Fun.Select(Read, "select * from " + Join + " where cst_no = @p0 and confirm_mark in ('I', 'Y') " +
+                "and invoice_mark = 'N' order by date_time, dlv_no", cst_no);
+        }
+
+        public static bool Update_Invoice(IDataProvider provider, Work_M wm)
+        {
+            return provider.Execute("update work_m set invoice_mark = @p1, invoice_no = @p2 where dlv_no = @p0",
+                wm.Dlv_No, wm.Invoice_Mark, wm.Invoice_No ?? "");
+        }
     }
 }
