@@ -26,6 +26,7 @@ namespace NORVEVEX
             Add("Trans", "Contracts", () => new Trans.Work_Form());
             Add("PriceQuote", "Quotes", () => new PriceQuote.Quote_Form());
             Add("Finance", "Receipts", () => new Finance.CompanyIn_Form());
+            Add("Finance", "Invoices", () => new Finance.INVOICE_Form());
             Add("Statistic", "Credit-card repayments", () => new Statistic.CreditCardReturn_Form());
             Add("Statistic", "Receipts of an invoice", () => Ask("Invoice number", no => new Statistic.InByInoive_Form { Invoice_no = no }));
             Add("Statistic", "Purchase details", () => Ask("Purchase number", no => new Statistic.InStkD_Form { in_stk_m = In_Stk_M.SelectByInNo(no) }));
