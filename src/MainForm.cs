@@ -24,6 +24,7 @@ namespace NORVEVEX
             InitializeComponent();
             Add("Basic", "Bundles", () => new Basic.COMBO_Form());
             Add("Trans", "Contracts", () => new Trans.Work_Form());
+            Add("Trans", "Contract lines", () => new OUT.WORKList_Form());
             Add("PriceQuote", "Quotes", () => new PriceQuote.Quote_Form());
             Add("Finance", "Receipts", () => new Finance.CompanyIn_Form());
             Add("Finance", "Invoices", () => new Finance.INVOICE_Form());

@@ -7,6 +7,8 @@ using Components.Business;
 using Interface;
 using Microsoft.Office.Interop.Excel;
 using Point = System.Drawing.Point;
+using Spire.Pdf;
+using Spire.Pdf.Graphics;
 using System.Drawing.Drawing2D;
 using System.Globalization;
 using System.Threading;
