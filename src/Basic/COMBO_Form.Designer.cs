@@ -331,7 +331,6 @@ namespace NORVEVEX.Basic
             this.button_P_update.TabIndex = 20;
             this.button_P_update.Text = "UPDATE";
             this.button_P_update.UseVisualStyleBackColor = false;
-            this.button_P_update.Visible = false;
             this.button_P_update.Click += new System.EventHandler(this.button_P_update_Click);
             // 
             // button_p_new

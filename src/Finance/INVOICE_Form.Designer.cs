@@ -320,7 +320,6 @@ namespace NORVEVEX.Finance
             this.button_view.Text = "打印 预览";
             this.button_view.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.button_view.UseVisualStyleBackColor = false;
-            this.button_view.Visible = false;
             this.button_view.Click += new System.EventHandler(this.button_view_Click);
             // 
             // button_print

@@ -145,7 +145,7 @@ namespace NORVEVEX.Trans
             this.listView1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.listView1.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.listView1.BackColor = System.Drawing.Color.Black;
             this.listView1.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.columnHeader5,
             this.columnHeader1,
@@ -230,7 +230,7 @@ namespace NORVEVEX.Trans
             // 
             // label_qty
             // 
-            this.label_qty.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.label_qty.BackColor = System.Drawing.Color.Black;
             this.label_qty.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.label_qty.ForeColor = System.Drawing.SystemColors.HighlightText;
             this.label_qty.Location = new System.Drawing.Point(984, 82);
@@ -242,7 +242,7 @@ namespace NORVEVEX.Trans
             // 
             // label_sprice
             // 
-            this.label_sprice.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.label_sprice.BackColor = System.Drawing.Color.Black;
             this.label_sprice.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.label_sprice.ForeColor = System.Drawing.SystemColors.HighlightText;
             this.label_sprice.Location = new System.Drawing.Point(984, 40);
@@ -347,7 +347,7 @@ namespace NORVEVEX.Trans
             // 
             // label_costamount
             // 
-            this.label_costamount.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.label_costamount.BackColor = System.Drawing.Color.Black;
             this.label_costamount.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.label_costamount.ForeColor = System.Drawing.SystemColors.HighlightText;
             this.label_costamount.Location = new System.Drawing.Point(683, 113);
@@ -359,7 +359,7 @@ namespace NORVEVEX.Trans
             // 
             // label_saleamount
             // 
-            this.label_saleamount.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.label_saleamount.BackColor = System.Drawing.Color.Black;
             this.label_saleamount.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.label_saleamount.ForeColor = System.Drawing.SystemColors.HighlightText;
             this.label_saleamount.Location = new System.Drawing.Point(1308, 113);
@@ -402,7 +402,7 @@ namespace NORVEVEX.Trans
             // 
             // label_pprice
             // 
-            this.label_pprice.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.label_pprice.BackColor = System.Drawing.Color.Black;
             this.label_pprice.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.label_pprice.ForeColor = System.Drawing.SystemColors.HighlightText;
             this.label_pprice.Location = new System.Drawing.Point(725, 44);
@@ -435,7 +435,7 @@ namespace NORVEVEX.Trans
             // 
             // label_stkqty
             // 
-            this.label_stkqty.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.label_stkqty.BackColor = System.Drawing.Color.Black;
             this.label_stkqty.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.label_stkqty.ForeColor = System.Drawing.SystemColors.HighlightText;
             this.label_stkqty.Location = new System.Drawing.Point(725, 82);
