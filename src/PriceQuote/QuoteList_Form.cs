@@ -1,6 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Windows.Forms;
+using System.Linq;
 using Components.Business;
 
 namespace NORVEVEX.PriceQuote
@@ -9,76 +7,15 @@ namespace NORVEVEX.PriceQuote
     /// Lists the quotes; a double-click picks one into quote_no and closes. quote_no stays ""
     /// when the list is closed without a pick.
     /// </summary>
-    public class QuoteList_Form : Form
+    public class QuoteList_Form : List_Form
     {
-        public string quote_no = "";
-
-        private ListView listView1;
+        public string quote_no { get { return Picked; } }
 
         public QuoteList_Form()
+            : base("Quotes", () => Cst_Quote_M.SelectByAll().Select(q => new[] { q.Quote_No, q.Quote_Date.ToShortDateString(),
+                q.cst_mast.Cst_Name, q.Work_Addr, q.Amount.ToString("N"), q.Confirm_Mark }),
+                "Quote No", "Date", "Customer", "Site Address", "Amount", "Mark")
         {
-            InitializeComponent();
-        }
-
-        private void QuoteList_Form_Load(object sender, EventArgs e)
-        {
-            try
-            {
-                List<Cst_Quote_M> list = Cst_Quote_M.SelectByAll();
-                for (int i = 0; i <= list.Count - 1; i++)
-                {
-                    ListViewItem item = new ListViewItem(list[i].Quote_No);
-                    item.SubItems.Add(list[i].Quote_Date.ToShortDateString());
-                    item.SubItems.Add(list[i].cst_mast.Cst_Name);
-                    item.SubItems.Add(list[i].Work_Addr);
-                    item.SubItems.Add(list[i].Amount.ToString("N"));
-                    item.SubItems.Add(list[i].Confirm_Mark);
-                    listView1.Items.Add(item);
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
-        }
-
-        private void listView1_DoubleClick(object sender, EventArgs e)
-        {
-            if (listView1.SelectedItems.Count == 0) return;
-            quote_no = listView1.SelectedItems[0].Text;
-            Close();
-        }
-
-        private void InitializeComponent()
-        {
-            this.listView1 = new System.Windows.Forms.ListView();
-            this.SuspendLayout();
-            // 
-            // listView1
-            // 
-            this.listView1.Columns.Add("Quote No", 120);
-            this.listView1.Columns.Add("Date", 100);
-            this.listView1.Columns.Add("Customer", 160);
-            this.listView1.Columns.Add("Site Address", 220);
-            this.listView1.Columns.Add("Amount", 100, System.Windows.Forms.HorizontalAlignment.Right);
-            this.listView1.Columns.Add("Mark", 50);
-            this.listView1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.listView1.FullRowSelect = true;
-            this.listView1.GridLines = true;
-            this.listView1.MultiSelect = false;
-            this.listView1.Name = "listView1";
-            this.listView1.View = System.Windows.Forms.View.Details;
-            this.listView1.DoubleClick += new System.EventHandler(this.listView1_DoubleClick);
-            // 
-            // QuoteList_Form
-            // 
-            this.ClientSize = new System.Drawing.Size(780, 460);
-            this.Controls.Add(this.listView1);
-            this.Name = "QuoteList_Form";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Quotes";
-            this.Load += new System.EventHandler(this.QuoteList_Form_Load);
-            this.ResumeLayout(false);
         }
     }
 }
