@@ -98,7 +98,8 @@ create table bank_account_d (
     sheet_no       varchar(30) not null default ''
 );
 
--- issue 5 (Contracts): labour hours of a contract and the employees who work them.
+-- Contracts (Work_Form, WorkTime_Form): labour hours of a contract and the employees who
+-- work them.
 create table employee (
     emp_no      varchar(30) primary key,
     emp_nm      varchar(100) not null default '',
@@ -118,7 +119,7 @@ create table work_t (
     remark         varchar(200) not null default ''
 );
 
--- issue 4: bundles (COMBO_Form). A bundle's price, and each part's, is its product's price.
+-- Bundles (COMBO_Form). A bundle's price, and each part's, is its product's price.
 create table combo_m (
     cb_no  varchar(30) primary key,
     p_no   varchar(30) not null references product_m
@@ -131,7 +132,8 @@ create table combo_d (
     qty      numeric(12,2) not null default 0
 );
 
--- issue 9: receipts and bank statistics
+-- Receipts and bank statistics (CompanyIn_Form, CreditCardReturn_Form, InByInoive_Form,
+-- InStkD_Form)
 create table cst_account_d (
     entry_no    serial primary key,
     cst_no      varchar(30) not null references cst_mast,
@@ -170,7 +172,7 @@ create table in_stk_d (
     remark    varchar(200) not null default ''
 );
 
--- Issue 7, price quotes: the quote item catalogue, and the quotes with their item lines.
+-- Price quotes (Quote_Form): the quote item catalogue, and the quotes with their item lines.
 create table pro_kind_m (
     kind_no    varchar(20) primary key,
     kind_name  varchar(60) not null default ''
@@ -213,7 +215,7 @@ create table cst_quote_d (
     foreign key (kind_no, pd_no) references pro_kind_d
 );
 
--- issue 5 (Contracts): stock per site, the available view, stock-out.
+-- Contracts (Work_Form): stock per site, the available view, stock-out.
 create table stk_m (
     site   varchar(30) not null,
     p_no   varchar(30) not null references product_m,
@@ -244,7 +246,7 @@ create table out_stk_d (
     od_amount  numeric(12,2) not null default 0
 );
 
--- Issue 8, Invoices (INVOICE_Form). Paid_Mark N unpaid, Y paid; sale_comein sums the lines'
+-- Invoices (INVOICE_Form). Paid_Mark N unpaid, Y paid; sale_comein sums the lines'
 -- sale - cost.
 create table cust_invoice_m (
     invoice_no    varchar(30) primary key,

@@ -396,6 +396,7 @@ namespace NORVEVEX.Finance
             {
                 textBox_orderno.Text = invoice_no;
                 listView1.Items.Clear();
+                amount = 0;
                 cust_invoice_m = Cust_Invoice_M.SelectByInvoiceNo(invoice_no);
                 // The paid stamp image is visible only for Paid_Mark "Y". The print page draws it
                 // from this same visibility.

@@ -703,12 +703,13 @@ namespace NORVEVEX.PriceQuote
             myListView1.Items.Add(lvi);
         }
         /// <summary>
-        /// Empties every TextBox in panel2 and restores only the 100 percent default in
-        /// textBox_dis. Unit, permit, discount, version and the totals are left empty.
-        /// textBox_orderno sits in panel3, hence its own reset.
+        /// Forgets the loaded quote, so the next save draws a new number, empties every TextBox in
+        /// panel2 and puts back the designer defaults of percent, unit, permit, discount and
+        /// version. The totals are left empty. textBox_orderno sits in panel3, hence its own reset.
         /// </summary>
         private void clear()
         {
+            cqm = null;
             myListView1.Items.Clear();
             myListView1.Enabled = false;
             foreach (Control lbl in panel2.Controls)
@@ -716,6 +717,10 @@ namespace NORVEVEX.PriceQuote
                 if (lbl is System.Windows.Forms.TextBox) { lbl.Text = null; }
             }
             textBox_dis.Text = "100";
+            textBox_unit.Text = "1";
+            textBox_permit.Text = "0";
+            textBox_discount.Text = "0";
+            textBox_Version.Text = "1.0";
             textBox_orderno.Text = null;
             label_tel.Text = null;
             label_address.Text = null;

@@ -79,7 +79,6 @@ namespace NORVEVEX.Trans
             if (f.order_no != "")
             {
                 textBox_orderno.Text = f.order_no;
-                buttondisplay();
             }
         }
         private void buttondisplay()
@@ -88,6 +87,7 @@ namespace NORVEVEX.Trans
             button_renew.Enabled = true;
             button_done.Enabled = true;
             button_del.Enabled = true;
+            button_void.Visible = true;
             button_void.Enabled = true;
             button_wt.Enabled = true;
             button_out.Enabled = true;
@@ -209,6 +209,7 @@ namespace NORVEVEX.Trans
             }
             this.label_costamount.Text = Cost_Amount.ToString("N");
             this.label_saleamount.Text = Sale_Amount.ToString("N");
+            Work_Amount = workm.Work_Amount;
             this.textBox_WORKAMOUNT.Text = workm.Work_Amount.ToString();
         }
         private void Work_Form_Load(object sender, EventArgs e)
@@ -533,6 +534,8 @@ namespace NORVEVEX.Trans
                     button_done.Enabled = false;
                     button_renew.Enabled = false;
                     listView1.Items.Clear();
+                    Cost_Amount = 0;
+                    Sale_Amount = 0;
                     displayworkm(textBox_orderno.Text);
                 }
                 else
@@ -611,7 +614,8 @@ namespace NORVEVEX.Trans
                 workm.Amount = decimal.Parse(textBox_amount.Text);
                 workm.cst_mast = cst_mast;
                 workm.Permit_Fee = decimal.Parse(textBox_permit.Text);
-                // Work_Amount comes from the Work Time dialog and is saved only here.
+                // Work_Amount is the loaded contract's labour, or what the Work Time dialog gave
+                // since; it is saved only here.
                 workm.Work_Amount = Work_Amount;
                 workm.House_YN = checkBox_HOUSE.Checked ? "Y" : "N";
                 workm.Vacuumn_Fee = decimal.Parse(textBox_vacumn.Text);

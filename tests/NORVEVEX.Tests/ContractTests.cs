@@ -29,13 +29,13 @@ namespace NORVEVEX.Tests
 
         /// <summary>
         /// A stored contract of the P customer: 2 x Pipe A at 15 (sale 20), 3 x Pipe B at 10 (sale 12)
-        /// whose stored cost amount is amount2.
+        /// whose stored cost amount is amount2; a done one finished today.
         /// </summary>
         private string Contract(string mark, decimal amount2 = 30m)
         {
             string dlv = Db.Key("K");
-            Db.Exec("insert into work_m (dlv_no, cst_no, date_time, cost_amount, sale_amount, sub_total, charge_fee, amount, permit_fee, confirm_mark) " +
-                "values (@p0, @p1, current_date, 60, 76, 1000, 890, 1000, 50, @p2)", dlv, cstP, mark);
+            Db.Exec("insert into work_m (dlv_no, cst_no, date_time, cost_amount, sale_amount, sub_total, charge_fee, amount, permit_fee, confirm_mark, work_date) " +
+                "values (@p0, @p1, current_date, 60, 76, 1000, 890, 1000, 50, @p2, case @p2 when 'Y' then current_date end)", dlv, cstP, mark);
             Db.Exec("insert into work_d (dlv_no, p_no, d_price, d_s_price, qty, p_amount, s_amount) " +
                 "values (@p0, @p1, 15, 20, 2, 30, 40), (@p0, @p2, 10, 12, 3, @p3, 36)", dlv, p1, p2, amount2);
             return dlv;
@@ -147,9 +147,29 @@ namespace NORVEVEX.Tests
         }
 
         [Fact]
-        public void Modify_rewrites_the_header_and_lines()
+        public void A_done_contract_picked_from_the_F10_list_stays_locked()
+        {
+            string dlv = Contract("Y");
+            using (Modal modal = new Modal())
+            using (Work_Form form = Ui.Open(new Work_Form()))
+            {
+                modal.OnDialog = f =>
+                {
+                    Ui.Get<ListView>(f, "listView1").Items.Cast<ListViewItem>().Single(i => i.Text == dlv).Selected = true;
+                    Ui.Call(f, "listView1_DoubleClick");
+                };
+                Ui.Call(form, "F10_button_Click");
+                Assert.Equal(dlv, Ui.Get<TextBox>(form, "textBox_orderno").Text);
+                Assert.False(Ui.Get<Button>(form, "button_done").Enabled);
+                Assert.False(Ui.Get<Button>(form, "button_renew").Enabled);
+            }
+        }
+
+        [Fact]
+        public void Modify_rewrites_the_header_and_lines_and_keeps_the_labour_amount()
         {
             string dlv = Contract("N");
+            Db.Exec("update work_m set work_amount = 300 where dlv_no = @p0", dlv);
             using (Modal modal = new Modal())
             using (Work_Form form = Load(dlv))
             {
@@ -161,7 +181,7 @@ namespace NORVEVEX.Tests
                 Assert.Equal(new[] { "销售合同修改成功！" }, modal.Texts);
             }
             Assert.Equal(cstP + " 30.00 40.00 900.00 820.00 900.00 50.00 N", Header(dlv));
-            Assert.Equal("Kitchen", Row("select contents from work_m where dlv_no = @p0", dlv));
+            Assert.Equal("Kitchen 300.00", Row("select concat_ws(' ', contents, work_amount) from work_m where dlv_no = @p0", dlv));
             Assert.Equal(p1 + " 15.00 20.00 2.00 30.00 40.00", Lines(dlv));
         }
 
@@ -201,6 +221,7 @@ namespace NORVEVEX.Tests
             {
                 Ui.Call(form, "button_done_Click");
                 Assert.Equal(new[] { "Does this Work All Done?", "合同完成保存成功" }, modal.Texts);
+                Assert.Equal("60.00 76.00", Ui.Get<Label>(form, "label_costamount").Text + " " + Ui.Get<Label>(form, "label_saleamount").Text);
             }
             Assert.Equal(cstP + " 60.00 76.00 1000.00 890.00 1000.00 50.00 Y true", Header(dlv));
             string out_no = Row("select out_no from out_stk_m where dlv_no = @p0 and out_date = current_date and out_amount = 60", dlv);
@@ -223,6 +244,20 @@ namespace NORVEVEX.Tests
                 Assert.Equal(new[] { "确认要作废此合同吗？", "销售合同作废成功！" }, modal.Texts);
             }
             Assert.Equal(cstP + " 60.00 76.00 1000.00 890.00 1000.00 50.00 D true", Header(dlv));
+        }
+
+        [Fact]
+        public void A_started_contract_loaded_after_a_done_one_shows_VOID()
+        {
+            string started = Contract("S");
+            using (Modal modal = new Modal())
+            using (Work_Form form = Load(Contract("Y")))
+            {
+                Assert.False(Ui.Get<Button>(form, "button_void").Visible);
+                Enter(form, "textBox_orderno", started);
+                Ui.Call(form, "textBox_orderno_KeyDown", form, new KeyEventArgs(Keys.Return));
+                Assert.True(Ui.Get<Button>(form, "button_void").Visible);
+            }
         }
 
         [Fact]

@@ -242,6 +242,26 @@ namespace NORVEVEX.Tests
         }
 
         [Fact]
+        public void Removing_a_contract_right_after_Save_in_the_same_window_takes_off_its_own_amount()
+        {
+            string k;
+            string cst = Customer(out k);
+            using (INVOICE_Form form = Pick(cst))
+            {
+                Tick(form, 0);
+                Tick(form, 1);
+                Save(form);
+                Tick(form, 0);
+                using (new Modal { Answer = DialogResult.Yes })
+                {
+                    Ui.Call(form, "button_DEL_Click");
+                }
+                Cust_Invoice_M cim = Cust_Invoice_M.SelectByInvoiceNo(Ui.Get<TextBox>(form, "textBox_orderno").Text);
+                Assert.Equal(new[] { 200m, 10m, 210m }, new[] { cim.Amount, cim.GST, cim.Total });
+            }
+        }
+
+        [Fact]
         public void The_print_page_is_drawn_in_the_preview()
         {
             string k;

@@ -313,6 +313,28 @@ namespace NORVEVEX.Tests
         }
 
         [Fact]
+        public void After_New_a_new_quote_is_saved_under_a_new_number_beside_the_loaded_one()
+        {
+            string k = Catalogue();
+            string q = Saved(k);
+            using (Modal m = new Modal())
+            using (Quote_Form f = Loaded(q))
+            {
+                Ui.Call(f, "button_new_Click");
+                Ui.Get<ComboBox>(f, "comboBox_CST").SelectedValue = k;
+                Ui.Call(f, "comboBox_CST_SelectionChangeCommitted");
+                Edit(f, Row(f, k + "A", "A2"), 1, "2");
+                Ui.Call(f, "button_confirm_Click");
+                Assert.Equal(new[] { "Quote save successful" }, m.Texts);
+                string copy = Text(f, "textBox_orderno");
+                Assert.NotEqual(q, copy);
+                Assert.Equal(2.0m, Quote(copy, "c_version"));
+                Assert.Equal(16.00m, Quote(copy, "amount"));
+            }
+            Assert.Equal(2L, Lines(q));
+        }
+
+        [Fact]
         public void Excel_export_writes_the_title_the_rows_with_subtotals_and_the_totals_to_Book1_csv()
         {
             string k = Catalogue();
