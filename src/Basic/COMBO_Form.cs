@@ -94,13 +94,19 @@ namespace NORVEVEX.Basic
             button_add.Enabled = true;
             button_new.Enabled = false;
             comboBox_kind.Enabled = true;
-            // The product list stays disabled until a kind is chosen, so it cannot show products
-            // from a stale kind.
+            // The product list is emptied and stays disabled until a kind is chosen, so it cannot
+            // hand Add a product from a stale kind.
+            comboBox_product.DataSource = null;
             comboBox_product.Enabled = false;
 
         }
         private void button_add_Click(object sender, EventArgs e)
         {
+            if (comboBox_product.SelectedValue == null)
+            {
+                MessageBox.Show("Please choose a product", "COMBO新增", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             Combo_M combo_m = new Combo_M();
             combo_m.CB_NO = Cst_Mast.NewOrderNo("CB").Cst_No;
             combo_m.pm = Product_M.SelectByPNo(comboBox_product.SelectedValue.ToString());
@@ -230,14 +236,15 @@ namespace NORVEVEX.Basic
                     // Column 3 holds the quantity written with "0.00", so it parses back as a
                     // decimal. The price column is not read when saving.
                     combo_d.qty = decimal.Parse(listView2.Items[i].SubItems[3].Text);
-                    // The first insert sets b and each later one is ANDed in, so b ends true only
-                    // if every insert succeeded. Because && short-circuits, no further rows are
-                    // inserted after the first failure. If the list is empty, b keeps the delete
-                    // result, or false when there were no rows to delete.
+                    // The first insert is ANDed with the delete result (if a delete ran) and each
+                    // later one with b, so b ends true only if the delete and every insert
+                    // succeeded. Because && short-circuits, no further rows are inserted after the
+                    // first failure. If the list is empty, b keeps the delete result, or false when
+                    // there were no rows to delete.
                     switch (i)
                     {
                         case 0:
-                            b = Combo_D.Insert(provider, combo_d);
+                            b = (combo_d_cout == 0 || b) && Combo_D.Insert(provider, combo_d);
                             break;
                         default:
                             b = b && Combo_D.Insert(provider, combo_d);

@@ -100,6 +100,25 @@ namespace NORVEVEX.Tests
         }
 
         [Fact]
+        public void Add_with_no_product_picked_stores_no_bundle_even_after_an_earlier_one()
+        {
+            using (COMBO_Form form = Ui.Open(new COMBO_Form()))
+            using (Modal modal = new Modal())
+            {
+                Ui.Call(form, "button_new_Click");
+                Ui.Call(form, "button_add_Click");
+                Ui.Get<ComboBox>(form, "comboBox_kind").SelectedValue = kind;
+                Ui.Call(form, "comboBox_kind_SelectionChangeCommitted");
+                Ui.Get<ComboBox>(form, "comboBox_product").SelectedValue = p2;
+                Ui.Call(form, "button_add_Click");
+                Ui.Call(form, "button_new_Click");
+                Ui.Call(form, "button_add_Click");
+                Assert.Equal(new[] { "Please choose a product", "套装新增成功", "Please choose a product" }, modal.Texts);
+                Assert.Equal(1L, Db.Scalar("select count(*) from combo_m where p_no = @p0", p2));
+            }
+        }
+
+        [Fact]
         public void Selecting_a_bundle_shows_its_parts()
         {
             string cb = Bundle(p2, 2m, p3, 1.5m);
