@@ -158,6 +158,7 @@ namespace NORVEVEX.Trans
         /// </summary>
         private void button_confirm_Click(object sender, EventArgs e)
         {
+            IDataProvider _work = null;
             try
             {
                 bool _ok = false;
@@ -165,7 +166,7 @@ namespace NORVEVEX.Trans
                 WM.Work_Time = Total_Time;
                 if (Add_YN)
                 {
-                    IDataProvider _work = Kim_Fun.OpenOracleProvider();
+                    _work = Kim_Fun.OpenOracleProvider();
 
                     // Needs at least one added row. With newlist empty, the indexing throws and
                     // the catch below shows the message.
@@ -181,12 +182,13 @@ namespace NORVEVEX.Trans
                     {
                        
                         MessageBox.Show("工单添加成功！", "销售合同", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        newlist.Clear();
                     }
                     _work.CloseConnection();
                 }
                 else
                 {
-                    IDataProvider _work = Kim_Fun.OpenOracleProvider();
+                    _work = Kim_Fun.OpenOracleProvider();
                     // Rows are rebuilt from display text by column: 1 date, 2 employee number, 4
                     // hours, 5 price, 6 amount, 7 remark.
                     _ok = Work_T.Delete(_work, WM.Dlv_No);
@@ -218,6 +220,7 @@ namespace NORVEVEX.Trans
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                if (_work != null) _work.CloseConnection();
             }
         }
 

@@ -282,14 +282,14 @@ namespace NORVEVEX.Trans
         {
             try
             {
-                // Nothing is committed when the typed text matches no customer. Errors here are
-                // not reported.
+                // Nothing is committed when the typed text matches no customer.
                 if (comboBox_CST.SelectedValue == null) return;
                 string cst_no = comboBox_CST.SelectedValue.ToString();
                 Display(cst_no);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -424,6 +424,7 @@ namespace NORVEVEX.Trans
                 else
                 {
                     MessageBox.Show("Save is failured,Please Check!!!", "Contract", MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
+                    dataProvider.CloseConnection();
                     return;
                 }
 
@@ -464,6 +465,7 @@ namespace NORVEVEX.Trans
                 {
                     MessageBox.Show(dataProvider1.Err_Mess);
                     MessageBox.Show("Contract have failed,pleack check！", "Contract", MessageBoxButtons.OK, MessageBoxIcon.Error);             
+                    dataProvider1.CloseConnection();
                 }
             }
             catch (Exception ex)
@@ -657,6 +659,7 @@ namespace NORVEVEX.Trans
                 {
                     MessageBox.Show(dataProvider.Err_Mess);
                     MessageBox.Show("销售合同修改失败！", "销售合同", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    dataProvider.CloseConnection();
                 }
             }
             catch (Exception ex)
@@ -826,6 +829,7 @@ namespace NORVEVEX.Trans
                 {
                     MessageBox.Show(dataProvider.Err_Mess);
                     MessageBox.Show("销售合同作废失败！", "销售合同", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    dataProvider.CloseConnection();
                 }
             }
         }

@@ -117,6 +117,23 @@ namespace NORVEVEX.Tests
         }
 
         [Fact]
+        public void A_line_that_cannot_be_stored_makes_Save_report_failure()
+        {
+            using (Modal modal = new Modal())
+            using (Work_Form form = Ui.Open(new Work_Form()))
+            {
+                Pick(form, "comboBox_CST", cstP);
+                Enter(form, "textBox_total", "1000");
+                Enter(form, "textBox_permit", "50");
+                Enter(form, "textBox_remark", new string('x', 201));
+                AddLine(form, p1, "2");
+                Ui.Call(form, "button_confirm_Click");
+                Assert.Equal("Contract have failed,pleack check！", modal.Texts.Last());
+                Assert.DoesNotContain("Contract have successfull！", modal.Texts);
+            }
+        }
+
+        [Fact]
         public void Contract_loads_by_number_and_through_the_F10_list()
         {
             string dlv = Contract("N");

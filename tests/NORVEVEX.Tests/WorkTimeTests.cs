@@ -74,6 +74,26 @@ namespace NORVEVEX.Tests
         }
 
         [Fact]
+        public void Hours_added_after_a_confirm_are_stored_once_with_the_earlier_ones()
+        {
+            Work_M wm = NewContract();
+            string e1 = Db.Key("E");
+            Db.Exec("insert into employee (emp_no, emp_nm, rate_hour, start_date) values (@p0, 'Ann', 20, current_date - 30)", e1);
+
+            using (WorkTime_Form form = Ui.Open(new WorkTime_Form { WM = wm }))
+            using (Modal modal = new Modal())
+            {
+                AddHours(form, e1, "1");
+                Ui.Call(form, "button_confirm_Click");
+                AddHours(form, e1, "2");
+                Ui.Call(form, "button_confirm_Click");
+                Assert.Equal(new[] { "工单添加成功！", "工单添加成功！" }, modal.Texts);
+            }
+            Assert.Equal(new[] { 1m, 2m }, Work_T.SelectByDlvNo(wm.Dlv_No).Select(t => t.Work_Time).OrderBy(t => t));
+            Assert.Equal(60m, Work_M.SelectByDlvNo(wm.Dlv_No).Work_Amount);
+        }
+
+        [Fact]
         public void Expenses_list_shows_the_contracts_bank_entries_and_their_total()
         {
             Work_M wm = NewContract();
