@@ -94,7 +94,8 @@ namespace NORVEVEX.Finance
                 }
                 else
                 {
-                    display(Invoice_no);
+                    Exception ex = display(Invoice_no);
+                    if (ex != null) MessageBox.Show(ex.Message);
                 }
             }
             catch (Exception ex) { MessageBox.Show(ex.Message); }
@@ -125,6 +126,9 @@ namespace NORVEVEX.Finance
             listView1.Items.Clear();
             listView1.Enabled = true;
             a_total = 0;
+            amount = 0;
+            gst = 0;
+            total = 0;
             textBox_amount.Text = "0.00";
             textBox_gst.Text = "0.00";
             textBox_pst.Text = "0.00";
@@ -190,10 +194,12 @@ namespace NORVEVEX.Finance
                 bool _run = false;
                 Interface.IDataProvider IDP = Evvetia_Fun.OpenOracleProvider();
                 _run = Cust_Invoice_D.Delete(IDP, dlv_no);
-                cust_invoice_m.Amount -= decimal.Parse(textBox_amount.Text);
-                cust_invoice_m.GST -= decimal.Parse(textBox_gst.Text);
-                cust_invoice_m.Total -= decimal.Parse(textBox_amount.Text) + decimal.Parse(textBox_gst.Text);
-                cust_invoice_m.Balance -= decimal.Parse(textBox_amount.Text);
+                // The invoice falls by the removed row's own amount (column 2) and its 5% GST.
+                decimal row_amount = decimal.Parse(listView1.Items[Index].SubItems[2].Text);
+                cust_invoice_m.Amount -= row_amount;
+                cust_invoice_m.GST -= row_amount * 0.05m;
+                cust_invoice_m.Total -= row_amount * 1.05m;
+                cust_invoice_m.Balance -= row_amount;
                 // Reduce Sale_Comein by the selected row's sale minus its cost, read from columns
                 // 5 and 4. A row with sale 300.00 and cost 200.00 takes 100.00 off.
                 cust_invoice_m.Sale_Comein -= (decimal.Parse(listView1.Items[Index].SubItems[5].Text) - decimal.Parse(listView1.Items[Index].SubItems[4].Text));
@@ -353,7 +359,7 @@ namespace NORVEVEX.Finance
                 // above have already been issued by this point.
                 if (amount != amount_i)
                 {
-                    MessageBox.Show("Invoice 总数和明细不符，总数为<" + amount.ToString("N") + ">，明细总和为<" + amount_i.ToString("N") + ">"); return;
+                    MessageBox.Show("Invoice 总数和明细不符，总数为<" + amount.ToString("N") + ">，明细总和为<" + amount_i.ToString("N") + ">"); IDP.CloseConnection(); return;
                 }
 
 

@@ -177,6 +177,24 @@ namespace NORVEVEX.Tests
         }
 
         [Fact]
+        public void Rows_ticked_for_one_customer_do_not_count_after_picking_another()
+        {
+            string k, k2;
+            string cst = Customer(out k), cst2 = Customer(out k2);
+            using (INVOICE_Form form = Pick(cst))
+            {
+                Tick(form, 0);
+                Ui.Get<ComboBox>(form, "comboBox_CST").SelectedValue = cst2;
+                Ui.Call(form, "comboBox_CST_SelectionChangeCommitted");
+                Tick(form, 1);
+                Assert.Equal(new[] { "200.00", "10.00", "210.00" }, Sums(form));
+                Modal modal = Save(form);
+                Assert.Contains("invoice 完成", modal.Texts);
+                Assert.Equal(200m, Cust_Invoice_M.SelectByInvoiceNo(Ui.Get<TextBox>(form, "textBox_orderno").Text).Amount);
+            }
+        }
+
+        [Fact]
         public void Save_with_a_typed_number()
         {
             string k;
@@ -238,6 +256,25 @@ namespace NORVEVEX.Tests
                 Work_M wm = Work_M.SelectByDlvNo(k + "1");
                 Assert.Equal(new[] { "N", "" }, new[] { wm.Invoice_Mark, wm.Invoice_No });
                 Assert.Equal(new[] { k + "1" }, Work_M.SelectByAllNeedInvoice(cst).Select(w => w.Dlv_No));
+            }
+        }
+
+        [Fact]
+        public void Removing_a_contract_after_clicking_both_rows_takes_off_only_its_own_amount()
+        {
+            string k;
+            string cst = Customer(out k);
+            string no = Invoice(cst, k, "N");
+            using (INVOICE_Form form = Load(no))
+            {
+                Tick(form, 1);
+                Tick(form, 0);
+                using (new Modal { Answer = DialogResult.Yes })
+                {
+                    Ui.Call(form, "button_DEL_Click");
+                }
+                Cust_Invoice_M cim = Cust_Invoice_M.SelectByInvoiceNo(no);
+                Assert.Equal(new[] { 200m, 10m, 210m, 200m }, new[] { cim.Amount, cim.GST, cim.Total, cim.Balance });
             }
         }
 
