@@ -72,7 +72,8 @@ namespace NORVEVEX.PriceQuote
         }
         /// <summary>
         /// Picking a customer starts a fresh sheet: every product is listed with quantity 0 and
-        /// amount 0, and the grid is unlocked for editing.
+        /// amount 0, the grid is unlocked for editing, and a loaded quote is forgotten, so the
+        /// next save draws a new number.
         /// </summary>
         private void comboBox_CST_SelectionChangeCommitted(object sender, EventArgs e)
         {
@@ -81,6 +82,7 @@ namespace NORVEVEX.PriceQuote
                 // SelectedValue is Cst_No, because ValueMember names it.
                 string cst_no = comboBox_CST.SelectedValue.ToString();
                 DisplayCstmast(cst_no);
+                cqm = null;
                 myListView1.Items.Clear();
 
                 myListView1.Enabled = true;
@@ -140,7 +142,7 @@ namespace NORVEVEX.PriceQuote
         {
             try
             {
-                if (myListView1.Items[Index].SubItems.Count > 1)
+                if (Index > -1 && myListView1.Items[Index].SubItems.Count > 1)
                 {
                     lvItem = myListView1.GetItemAt(e.X, e.Y);
                     if (lvItem != null)
@@ -496,6 +498,7 @@ namespace NORVEVEX.PriceQuote
         {
             QuoteList_Form qlf = new QuoteList_Form();
             qlf.ShowDialog();
+            qlf.Dispose();
             if (qlf.quote_no != "")
             {
                 textBox_orderno.Text = qlf.quote_no;
@@ -568,9 +571,9 @@ namespace NORVEVEX.PriceQuote
         /// </summary>
         private void button_done_Click(object sender, EventArgs e)
         {
+            IDataProvider dp = Kim_Fun.OpenOracleProvider();
             try
             {
-                IDataProvider dp = Kim_Fun.OpenOracleProvider();
                 cqm.Confirm_Mark = "Y";
                 cqm.Approve_Date = DateTime.Parse(dateTimePicker_end.Text);
                 bool flag = Cst_Quote_M.Update(dp, cqm);
@@ -584,10 +587,12 @@ namespace NORVEVEX.PriceQuote
                 {
                     MessageBox.Show("Quote Confirm falure", "Quote confirm", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     MessageBox.Show(dp.Err_Mess);
+                    dp.CloseConnection();
                 }
             }
             catch (Exception ex)
             {
+                dp.CloseConnection();
                 MessageBox.Show(ex.Message);
             }
         }
@@ -900,7 +905,7 @@ namespace NORVEVEX.PriceQuote
                 myexcel.get_Range(myexcel.Cells[jieshu_row + 3, 9], myexcel.Cells[jieshu_row + 3, 11]).Cells.Interior.Color =
                 System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.LightBlue);
 
-                myexcel.Cells[jieshu_row + 4, 9] = "备注：" + textBox_text.Text;
+                myexcel.Cells[jieshu_row + 4, 1] = "备注：" + textBox_text.Text;
                 myexcel.get_Range(myexcel.Cells[jieshu_row + 4, 1], myexcel.Cells[jieshu_row + 7, 11]).MergeCells = true;
                 myexcel.get_Range(myexcel.Cells[jieshu_row + 4, 1], myexcel.Cells[jieshu_row + 7, 11]).Font.Bold = true;
                 myexcel.get_Range(myexcel.Cells[jieshu_row + 4, 1], myexcel.Cells[jieshu_row + 7, 11]).Font.Size = 14;
@@ -913,6 +918,7 @@ namespace NORVEVEX.PriceQuote
                 // The workbook is not saved here; it is handed to the user by making Excel
                 // visible.
                 myexcel.Visible = true;
+                Thread.CurrentThread.CurrentCulture = ci;
             }
             catch (Exception ex)
             {

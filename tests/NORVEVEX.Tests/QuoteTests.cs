@@ -335,6 +335,27 @@ namespace NORVEVEX.Tests
         }
 
         [Fact]
+        public void Picking_another_customer_after_a_load_saves_a_new_quote_and_keeps_the_loaded_one()
+        {
+            string k = Catalogue(), k2 = Catalogue();
+            string q = Saved(k);
+            using (Modal m = new Modal())
+            using (Quote_Form f = Loaded(q))
+            {
+                Ui.Get<ComboBox>(f, "comboBox_CST").SelectedValue = k2;
+                Ui.Call(f, "comboBox_CST_SelectionChangeCommitted");
+                Edit(f, Row(f, k2 + "A", "A2"), 1, "2");
+                Ui.Call(f, "button_confirm_Click");
+                Assert.Equal(new[] { "Quote save successful" }, m.Texts);
+                string other = Text(f, "textBox_orderno");
+                Assert.NotEqual(q, other);
+                Assert.Equal(k2, Quote(other, "cst_no"));
+            }
+            Assert.Equal(k, Quote(q, "cst_no"));
+            Assert.Equal(2L, Lines(q));
+        }
+
+        [Fact]
         public void Excel_export_writes_the_title_the_rows_with_subtotals_and_the_totals_to_Book1_csv()
         {
             string k = Catalogue();
@@ -348,6 +369,7 @@ namespace NORVEVEX.Tests
                 using (Quote_Form f = Loaded(q))
                 {
                     Environment.CurrentDirectory = folder;
+                    Ui.Get<TextBox>(f, "textBox_text").Text = "Call first";
                     Ui.Call(f, "button_dao_Click");
                     Assert.Empty(m.Texts);
                 }
@@ -367,8 +389,10 @@ namespace NORVEVEX.Tests
                     ",,,,,,,,SubTotal $67.50,,",
                     ",,,,,,,,Permit $0.00,,",
                     ",,,,,,,,Discount $0.00,,",
-                    ",,,,,,,,TOTAL $67.50,,"
-                }, lines.Skip(5).Take(13));
+                    ",,,,,,,,TOTAL $67.50,,",
+                    // The remark goes to column A, the top-left cell of its merged block.
+                    "备注：Call first,,,,,,,,,,"
+                }, lines.Skip(5).Take(14));
             }
             finally
             {
