@@ -62,7 +62,7 @@ namespace NORVEVEX.Finance
                 // The single-customer branch uses cst_mast, the last committed customer. Text
                 // typed into the combo without committing a list item does not change it. Before
                 // any commit it is null, and the exception is shown by the catch.
-                if (checkBox_cst.Checked == true)
+                if (checkBox_cst.Checked)
                 {
                     listView1.Items.Clear();
                     gst = 0.0m;

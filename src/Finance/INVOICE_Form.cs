@@ -406,7 +406,7 @@ namespace NORVEVEX.Finance
                 cust_invoice_m = Cust_Invoice_M.SelectByInvoiceNo(invoice_no);
                 // The paid stamp image is visible only for Paid_Mark "Y". The print page draws it
                 // from this same visibility.
-                pictureBox1.Visible = (cust_invoice_m.Paid_Mark == "Y") ? true : false;
+                pictureBox1.Visible = cust_invoice_m.Paid_Mark == "Y";
                 list_CID = Cust_Invoice_D.SelectByInvoice_no(invoice_no);
                 textBox_amount.Text = cust_invoice_m.Amount.ToString();
                 textBox_gst.Text = cust_invoice_m.GST.ToString();

@@ -201,11 +201,11 @@ namespace NORVEVEX.PriceQuote
         }
 
         /// <summary>
-        /// Enter (character 13) commits the value the same way as leaving the box.
+        /// Enter commits the value the same way as leaving the box.
         /// </summary>
         private void textBox_orderqty_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 textBox_orderqty_Leave(this, e);
             }
@@ -233,7 +233,7 @@ namespace NORVEVEX.PriceQuote
                         myListView1.Items[Index].SubItems[1].Text = textBox_orderqty.Text;
 
                         textBox_orderqty.Visible = false;
-                        decimal price = decimal.Parse(myListView1.Items[Index].SubItems[2].Text.ToString());
+                        decimal price = decimal.Parse(myListView1.Items[Index].SubItems[2].Text);
 
                         decimal qty = decimal.Parse(textBox_orderqty.Text);
                         myListView1.Items[Index].SubItems[3].Text = (price * qty).ToString("0.00");
@@ -274,7 +274,7 @@ namespace NORVEVEX.PriceQuote
                             myListView1.Items[Index].SubItems[2].Text = textBox_orderprice.Text;
                             textBox_orderprice.Visible = false;
 
-                            decimal price = decimal.Parse(myListView1.Items[Index].SubItems[2].Text.ToString());
+                            decimal price = decimal.Parse(myListView1.Items[Index].SubItems[2].Text);
 
                             decimal qty = decimal.Parse(myListView1.Items[Index].SubItems[1].Text);
                             myListView1.Items[Index].SubItems[3].Text = (price * qty).ToString("0.00");
@@ -292,11 +292,11 @@ namespace NORVEVEX.PriceQuote
         }
 
         /// <summary>
-        /// Enter (character 13) commits the value the same way as leaving the box.
+        /// Enter commits the value the same way as leaving the box.
         /// </summary>
         private void textBox_orderprice_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 textBox_orderprice_Leave(this, e);
             }
@@ -314,7 +314,7 @@ namespace NORVEVEX.PriceQuote
             {
                 if (myListView1.Items[i].SubItems.Count > 1 && myListView1.Items[i].SubItems[0].Text != "SubTotal")
                 {
-                    sumtotal += decimal.Parse(myListView1.Items[i].SubItems[3].Text.ToString());
+                    sumtotal += decimal.Parse(myListView1.Items[i].SubItems[3].Text);
                 }
             }
             textBox_mprice.Text = sumtotal.ToString("0.00");
@@ -414,7 +414,7 @@ namespace NORVEVEX.PriceQuote
                 {
                     if (myListView1.Items[i].SubItems.Count > 1 && myListView1.Items[i].SubItems[0].Text != "SubTotal")
                     {
-                        if (decimal.Parse(myListView1.Items[i].SubItems[3].Text.ToString()) > 0)
+                        if (decimal.Parse(myListView1.Items[i].SubItems[3].Text) > 0)
                         {
                             Cst_Quote_D cqd = new Cst_Quote_D();
                             cqd.cst_quote_m = cqm;
@@ -840,7 +840,7 @@ namespace NORVEVEX.PriceQuote
                         if (k == 3)
                             j = 11;
 
-                        string mystring = myListView1.Items[i].SubItems[k].Text.ToString();
+                        string mystring = myListView1.Items[i].SubItems[k].Text;
                         myexcel.Cells[i + 7, j] = mystring;
 
                         if (myListView1.Items[i].SubItems.Count == 1)

@@ -41,10 +41,10 @@ namespace NORVEVEX.Statistic
 			{
 				// Always the 7th of the current month: on day 20, going back 20 days and forward 7
 				// lands on the 7th.
-				this.dateTimePicker1.Text = DateTime.Now.AddDays((double)(-(double)DateTime.Now.Day + 7.0)).ToShortDateString();
+				this.dateTimePicker1.Text = DateTime.Now.AddDays(-DateTime.Now.Day + 7).ToShortDateString();
 				// This is the 6th of the next month, so the default range runs from the 7th to the
 				// 6th, e.g. 7 March to 6 April.
-				this.dateTimePicker2.Text = DateTime.Now.AddDays((double)(-(double)DateTime.Now.Day + 6.0)).AddMonths(1).ToShortDateString();
+				this.dateTimePicker2.Text = DateTime.Now.AddDays(-DateTime.Now.Day + 6).AddMonths(1).ToShortDateString();
 			}
 			catch (Exception ex)
 			{

@@ -136,7 +136,7 @@ namespace NORVEVEX.Trans
              // Subitem order must match the column indices read back in button_confirm_Click and
              // button_del_Click.
              ListViewItem item1 = new ListViewItem((listView1.Items.Count + 1).ToString());
-                    item1.SubItems.Add(dateTimePicker_start.Text.ToString());
+                    item1.SubItems.Add(dateTimePicker_start.Text);
                     item1.SubItems.Add(_wt.EM.EmpNO);
                     item1.SubItems.Add(_wt.EM.EmpNm);
                     item1.SubItems.Add(_wt.Work_Time.ToString());

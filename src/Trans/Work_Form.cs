@@ -147,7 +147,7 @@ namespace NORVEVEX.Trans
             textBox_total.Text = workm.Amount.ToString("N");
             textBox_text.Text = workm.Contents;
             dateTimePicker_start.Text = workm.Date_Time.ToShortDateString();
-            checkBox_HOUSE.Checked = workm.House_YN == "Y" ? true : false;
+            checkBox_HOUSE.Checked = workm.House_YN == "Y";
             textBox_mprice.Text = workm.Cost_Amount.ToString("N");
             textBox_sale.Text = workm.Sale_Amount.ToString("N");
             textBox_charge.Text = workm.Charge_Fee.ToString("N");
@@ -759,7 +759,7 @@ namespace NORVEVEX.Trans
         {
             if (cst_mast.Price_Code == "P")//如果是零版
             {
-                decimal subtotal = decimal.Parse(textBox_total.Text); ;
+                decimal subtotal = decimal.Parse(textBox_total.Text);
                 decimal permit = decimal.Parse(textBox_permit.Text);
                 textBox_sub.Text = subtotal.ToString("N");
                 textBox_amount.Text = subtotal.ToString("N");
@@ -816,7 +816,7 @@ namespace NORVEVEX.Trans
 
                 IDataProvider dataProvider = Evvetia_Fun.OpenOracleProvider();
                 have = Work_M.Update(dataProvider, workm);
-                if (have == true)
+                if (have)
                 {
                     MessageBox.Show("销售合同作废成功！", "销售合同", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     button_confirm.Enabled = false;
