@@ -111,9 +111,8 @@ namespace NORVEVEX.Basic
             combo_m.CB_NO = Cst_Mast.NewOrderNo("CB").Cst_No;
             combo_m.pm = Product_M.SelectByPNo(comboBox_product.SelectedValue.ToString());
 
-            bool b = false;
             IDataProvider oracle_provider = Components.Kim_Fun.OpenOracleProvider();
-            b = Combo_M.Insert(oracle_provider, combo_m);
+            bool b = Combo_M.Insert(oracle_provider, combo_m);
             if (b)
             {                
                 // The connection is closed on both branches, after the error text has been read on
@@ -215,11 +214,10 @@ namespace NORVEVEX.Basic
         {
             try
             {
-                int combo_d_cout = 0;
                 // Saving rewrites the whole component set: existing rows for this bundle are
                 // deleted, then every row now in listView2 is inserted. The list, not the
                 // database, is the source of truth here.
-                combo_d_cout = Combo_D.SelectbyCB_NO(old_combo_m.CB_NO).Count;
+                int combo_d_cout = Combo_D.SelectbyCB_NO(old_combo_m.CB_NO).Count;
                 bool b = false;
                 IDataProvider provider = Components.Kim_Fun.OpenOracleProvider();
                 if (combo_d_cout > 0)
@@ -334,9 +332,8 @@ namespace NORVEVEX.Basic
                     // Only the quantity of this one component is written, straight to the
                     // database, without the delete-and-reinsert used by SAVE.
                     old_combo_d.qty = decimal.Parse(textBox_QTY.Text);
-                    bool b = false;
                     IDataProvider provider = Components.Kim_Fun.OpenOracleProvider();
-                    b = Combo_D.Update_Qty(provider, old_combo_d);
+                    bool b = Combo_D.Update_Qty(provider, old_combo_d);
                     if (b)
                     {
                         provider.CloseConnection();

@@ -64,11 +64,7 @@ namespace NORVEVEX.Finance
         {
             get
             {
-                int i = -1;
-
-                i = this.listView1.SelectedItems[0].Index;
-
-                return i;
+                return this.listView1.SelectedItems[0].Index;
             }
         }
 
@@ -125,7 +121,6 @@ namespace NORVEVEX.Finance
 
             listView1.Items.Clear();
             listView1.Enabled = true;
-            a_total = 0;
             amount = 0;
             gst = 0;
             total = 0;
@@ -191,9 +186,8 @@ namespace NORVEVEX.Finance
 
                 if (MessageBox.Show("Do you confirm delete this + Order No :" + dlv_no, "Warining", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No) { return; }
 
-                bool _run = false;
                 Interface.IDataProvider IDP = Evvetia_Fun.OpenOracleProvider();
-                _run = Cust_Invoice_D.Delete(IDP, dlv_no);
+                bool _run = Cust_Invoice_D.Delete(IDP, dlv_no);
                 // The invoice falls by the removed row's own amount (column 2) and its 5% GST.
                 decimal row_amount = decimal.Parse(listView1.Items[Index].SubItems[2].Text);
                 cust_invoice_m.Amount -= row_amount;
@@ -314,7 +308,6 @@ namespace NORVEVEX.Finance
                                     "Warining", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No) { return; }
 
 
-                bool _run = false;
                 Interface.IDataProvider IDP = Evvetia_Fun.OpenOracleProvider();
 
                 cust_invoice_m = new Cust_Invoice_M();
@@ -332,7 +325,7 @@ namespace NORVEVEX.Finance
                 k_invoiceno = cust_invoice_m.Invoice_No;
 
                 // The master is inserted first, and each detail row links to it through cim.
-                _run = Cust_Invoice_M.Insert(IDP, cust_invoice_m);
+                bool _run = Cust_Invoice_M.Insert(IDP, cust_invoice_m);
                 decimal amount_i = 0;
 
                 // Only checked rows become detail lines. Their amount, cost and sale are parsed
@@ -524,30 +517,18 @@ namespace NORVEVEX.Finance
                 PdfPageBase page = doc.Pages.Add();
                 line.DashStyle = System.Drawing.Drawing2D.DashStyle.DashDot;
 
-                StringFormat formatcenter = new StringFormat();//居中
-                formatcenter.Alignment = StringAlignment.Center;
-
-                StringFormat formatleft = new StringFormat();//靠左
-                formatleft.Alignment = StringAlignment.Near;
-
-                StringFormat formatright = new StringFormat();//靠右
-                formatright.Alignment = StringAlignment.Far;
-
                 // Spire places text in points on a fixed layout. width is 510 - 130 = 380, the x
                 // of the branch block, and col 230 is the x for the title and the invoice values.
                 int left = 10;
                 int right = 510;
                 int width = right - 130;
                 int col = 230;
-                int left1 = left + 5;
                 int width1 = 200;
                 //打印字体大小
                 float printsize1 = 10;
                 float printsize2 = 12;
                 float printsize3 = 25;
 
-                int left2 = left + 10;
-                int left3 = right - 150;
                 int interval = 10;
                 int height = 18;
 
@@ -612,7 +593,6 @@ namespace NORVEVEX.Finance
                 // the number of items.
                 interval += 300;
 
-                int line1 = interval;
                 page.Canvas.DrawLine(new PdfPen(Color.Black, 0.1f), new Point(left, interval), new Point(right, interval));
 
                 interval += 10;
@@ -701,7 +681,6 @@ namespace NORVEVEX.Finance
                 int right = e.PageBounds.Right - 50;
                 int width = right - 200;
 
-                int left1 = left + 5;
                 int col = topMargin;
                 int height_font = 18;
 
@@ -750,8 +729,6 @@ namespace NORVEVEX.Finance
                 // As in the PDF, a fixed 300 gap sits between the item lines and the tax
                 // breakdown.
                 col += 300;
-
-                int line1 = col;
 
                 e.Graphics.DrawLine(Pens.Black, new Point(left, col), new Point(right, col));
 

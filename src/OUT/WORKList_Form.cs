@@ -53,9 +53,7 @@ namespace NORVEVEX.OUT
         {
             get
             {
-                int rtn = -1;
-                rtn = listView1.SelectedItems[0].Index;
-                return rtn;
+                return listView1.SelectedItems[0].Index;
             }
         }
 

@@ -147,9 +147,7 @@ namespace NORVEVEX.PriceQuote
                     lvItem = myListView1.GetItemAt(e.X, e.Y);
                     if (lvItem != null)
                     {
-                        Rectangle subitemRect;
-                        subitemRect = lvItem.Bounds;
-                        int listviewWidth = myListView1.Width;
+                        Rectangle subitemRect = lvItem.Bounds;
 
                         // Right edges of the first three columns. With the designer widths 826,
                         // 126 and 122, these are 826, 952 and 1074, so a click at X = 900 edits

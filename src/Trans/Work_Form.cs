@@ -396,7 +396,6 @@ namespace NORVEVEX.Trans
         {
             try
             {
-                bool have = false;
                 IDataProvider dataProvider = Evvetia_Fun.OpenOracleProvider();
                 string No = Cst_Mast.NewOrderNo("K").Cst_No;
                 // The header is inserted first. Detail rows are written only after it is stored
@@ -415,7 +414,7 @@ namespace NORVEVEX.Trans
                     Amount = decimal.Parse(textBox_amount.Text),
                     Permit_Fee=decimal.Parse(textBox_permit.Text)
                 };
-                have = Work_M.Insert(dataProvider, WM);
+                bool have = Work_M.Insert(dataProvider, WM);
                 if (have)
                 {
                     dataProvider.CloseConnection();
@@ -488,16 +487,14 @@ namespace NORVEVEX.Trans
                 {
                     if (!check(list)) return;
                 }
-                decimal amount;
-                amount = 0;
-                bool have = false;
+                decimal amount = 0;
                 IDataProvider dataProvider = Evvetia_Fun.OpenOracleProvider();
                 // The header update runs first, then the stock-out header, its lines and the bank
                 // entry, all on one provider. Each step after a failure is skipped by the &&
                 // chain.
                 workm.ConFirm_Mark = "Y";
                 workm.Work_Date = DateTime.Parse(dateTimePicker_end.Text);
-                have = Work_M.Update(dataProvider, workm);
+                bool have = Work_M.Update(dataProvider, workm);
                 string dd_No = Cst_Mast.NewOrderNo("O").Cst_No;
 
                 Out_Stk_M OS = new Out_Stk_M();
@@ -578,7 +575,6 @@ namespace NORVEVEX.Trans
         /// </summary>
         private static bool check(List<Work_D> list)
         {
-            bool have = true;
             for (int i = 0; i <= list.Count - 1; i++)
             {
                 Stk_M stkm = Stk_M.SelectByPNo(list[i].pm.P_No);
@@ -591,7 +587,7 @@ namespace NORVEVEX.Trans
                     }
                 }
             }
-            return have;
+            return true;
         }
         private void button_renew_Click(object sender, EventArgs e)
         {
@@ -600,7 +596,6 @@ namespace NORVEVEX.Trans
                 // Recomputes the totals first, so the subtotal, charge and amount parsed below
                 // match the current lines.
                 price_charge();
-                bool have = false;
                 IDataProvider dataProvider = Evvetia_Fun.OpenOracleProvider();
                 order_no = textBox_orderno.Text;
                 // The stored line count is taken before the update, so Delete runs only when old
@@ -621,7 +616,7 @@ namespace NORVEVEX.Trans
                 workm.Work_Amount = Work_Amount;
                 workm.House_YN = checkBox_HOUSE.Checked ? "Y" : "N";
                 workm.Vacuumn_Fee = decimal.Parse(textBox_vacumn.Text);
-                have = Work_M.Update_workm(dataProvider, workm);                
+                bool have = Work_M.Update_workm(dataProvider, workm);                
                 if (lg > 0)
                     have = have && Work_D.Delete(dataProvider, order_no);
                 int I_co = listView1.Items.Count;
@@ -670,11 +665,10 @@ namespace NORVEVEX.Trans
 
         private void button_start_Click(object sender, EventArgs e)
         {
-            bool have = false;
             IDataProvider dataProvider = Evvetia_Fun.OpenOracleProvider();
             workm.ConFirm_Mark = "S";//合同状态转为正式
             button_Invoice.Enabled = true;
-            have = Work_M.Update(dataProvider, workm);
+            bool have = Work_M.Update(dataProvider, workm);
             if (have)
             {
                 dataProvider.CloseConnection();
@@ -805,7 +799,6 @@ namespace NORVEVEX.Trans
 
         private void button_void_Click(object sender, EventArgs e)
         {
-            bool have = false;
             if (MessageBox.Show("确认要作废此合同吗？", "作废合同", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No) return;
             // Only a new ("N") or started ("S") contract can be voided. The finish date picker
             // gives the void date.
@@ -815,7 +808,7 @@ namespace NORVEVEX.Trans
                 workm.Work_Date = DateTime.Parse(dateTimePicker_end.Text);
 
                 IDataProvider dataProvider = Evvetia_Fun.OpenOracleProvider();
-                have = Work_M.Update(dataProvider, workm);
+                bool have = Work_M.Update(dataProvider, workm);
                 if (have)
                 {
                     MessageBox.Show("销售合同作废成功！", "销售合同", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -857,13 +850,12 @@ namespace NORVEVEX.Trans
             {
                 if (MessageBox.Show("Does this Work Ready Invoice?", "Warining", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {
-                    bool have = false;
                     IDataProvider dataProvider = Evvetia_Fun.OpenOracleProvider();
                     // After invoicing, End stays available and Void is disabled, in line with the
                     // void rule for "N" and "S".
                     workm.ConFirm_Mark = "I";//合同状态转为完成开票
                     button_Invoice.Enabled = false;
-                    have = Work_M.Update(dataProvider, workm);
+                    bool have = Work_M.Update(dataProvider, workm);
                     if (have)
                     {                        
                         dataProvider.CloseConnection();
