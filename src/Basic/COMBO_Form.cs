@@ -217,10 +217,10 @@ namespace NORVEVEX.Basic
                 // Saving rewrites the whole component set: existing rows for this bundle are
                 // deleted, then every row now in listView2 is inserted. The list, not the
                 // database, is the source of truth here.
-                int combo_d_cout = Combo_D.SelectbyCB_NO(old_combo_m.CB_NO).Count;
+                int combo_d_count = Combo_D.SelectbyCB_NO(old_combo_m.CB_NO).Count;
                 bool b = false;
                 IDataProvider provider = Components.Kim_Fun.OpenOracleProvider();
-                if (combo_d_cout > 0)
+                if (combo_d_count > 0)
                 {
                     b = Combo_D.delete(provider, old_combo_m.CB_NO);
                 }
@@ -242,7 +242,7 @@ namespace NORVEVEX.Basic
                     switch (i)
                     {
                         case 0:
-                            b = (combo_d_cout == 0 || b) && Combo_D.Insert(provider, combo_d);
+                            b = (combo_d_count == 0 || b) && Combo_D.Insert(provider, combo_d);
                             break;
                         default:
                             b = b && Combo_D.Insert(provider, combo_d);

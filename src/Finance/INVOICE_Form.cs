@@ -289,29 +289,29 @@ namespace NORVEVEX.Finance
         {
             try
             {
-                string invoce_no = null;
+                string invoice_no = null;
 
                 if (checkBox_INVOICENUMBER.Checked)
                 {
-                    invoce_no = textBox_INVOICENUMBER.Text;
+                    invoice_no = textBox_INVOICENUMBER.Text;
 
-                    if (MessageBox.Show("Are you Sure this Invoice No is: " + invoce_no + " ?",
+                    if (MessageBox.Show("Are you Sure this Invoice No is: " + invoice_no + " ?",
                                          "Warining", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No) { return; }
                 }
                 else
                 {
                     // Without a typed number, the invoice number comes from Cst_Mast.NewOrderNo.
-                    invoce_no = Cst_Mast.NewOrderNo("HY").Cst_No;
+                    invoice_no = Cst_Mast.NewOrderNo("HY").Cst_No;
                 }
 
-                if (MessageBox.Show("Does this Invocie Number " + invoce_no + " All Done?",
+                if (MessageBox.Show("Does this Invocie Number " + invoice_no + " All Done?",
                                     "Warining", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No) { return; }
 
 
                 Interface.IDataProvider IDP = Evvetia_Fun.OpenOracleProvider();
 
                 cust_invoice_m = new Cust_Invoice_M();
-                cust_invoice_m.Invoice_No = invoce_no;
+                cust_invoice_m.Invoice_No = invoice_no;
                 // The picker uses Short format, and its text is parsed back with the current
                 // culture.
                 cust_invoice_m.Invoice_date = DateTime.Parse(dateTimePicker_end.Text);
@@ -681,76 +681,76 @@ namespace NORVEVEX.Finance
                 int right = e.PageBounds.Right - 50;
                 int width = right - 200;
 
-                int col = topMargin;
+                int y = topMargin;
                 int height_font = 18;
 
-                e.Graphics.DrawString(cust_invoice_m.cst_mast.Cst_Company, lieFont, Brushes.Black, new Point(left, col), formatleft);
+                e.Graphics.DrawString(cust_invoice_m.cst_mast.Cst_Company, lieFont, Brushes.Black, new Point(left, y), formatleft);
 
-                e.Graphics.DrawString(branch.Copnm, lieFont, Brushes.Black, new Point(width, col), formatleft);
+                e.Graphics.DrawString(branch.Copnm, lieFont, Brushes.Black, new Point(width, y), formatleft);
 
-                col += height_font;
-                e.Graphics.DrawString(branch.Copaddr, lieFont, Brushes.Black, new Point(width, col), formatleft);
+                y += height_font;
+                e.Graphics.DrawString(branch.Copaddr, lieFont, Brushes.Black, new Point(width, y), formatleft);
 
-                col += height_font;
-                e.Graphics.DrawString(branch.City_Name, lieFont, Brushes.Black, new Point(width, col), formatleft);
+                y += height_font;
+                e.Graphics.DrawString(branch.City_Name, lieFont, Brushes.Black, new Point(width, y), formatleft);
 
-                col += height_font;
-                e.Graphics.DrawString(branch.CopZip, lieFont, Brushes.Black, new Point(width, col), formatleft);
+                y += height_font;
+                e.Graphics.DrawString(branch.CopZip, lieFont, Brushes.Black, new Point(width, y), formatleft);
 
-                col += height_font;
-                e.Graphics.DrawString("GST# " + branch.Gst_No, lieFont, Brushes.Black, new Point(width, col), formatleft);
+                y += height_font;
+                e.Graphics.DrawString("GST# " + branch.Gst_No, lieFont, Brushes.Black, new Point(width, y), formatleft);
 
-                col += height_font;
-                e.Graphics.DrawString(" TEL：" + branch.Coptel, lieFont, Brushes.Black, new Point(width, col), formatleft);
+                y += height_font;
+                e.Graphics.DrawString(" TEL：" + branch.Coptel, lieFont, Brushes.Black, new Point(width, y), formatleft);
 
-                col += 90;
+                y += 90;
                 // The title, invoice number and date are centred on half the page width, not on
                 // the margins.
-                e.Graphics.DrawString("Service Invoice", font_3, Brushes.Black, new Point(e.PageBounds.Width / 2, col), formatcenter);
-                col += 50;
+                e.Graphics.DrawString("Service Invoice", font_3, Brushes.Black, new Point(e.PageBounds.Width / 2, y), formatcenter);
+                y += 50;
 
-                e.Graphics.DrawString("Invoice number ", font_1, Brushes.Black, new Point(left, col), formatleft);
-                e.Graphics.DrawString(cust_invoice_m.Invoice_No, lieFont, Brushes.Black, new Point(e.PageBounds.Width / 2, col), formatcenter);
+                e.Graphics.DrawString("Invoice number ", font_1, Brushes.Black, new Point(left, y), formatleft);
+                e.Graphics.DrawString(cust_invoice_m.Invoice_No, lieFont, Brushes.Black, new Point(e.PageBounds.Width / 2, y), formatcenter);
 
-                col += 20;
-                e.Graphics.DrawString("Invoice Date", font_1, Brushes.Black, new Point(left, col), formatleft);
-                e.Graphics.DrawString(cust_invoice_m.Invoice_date.ToLongDateString(), lieFont, Brushes.Black, new Point(e.PageBounds.Width / 2, col), formatcenter);
+                y += 20;
+                e.Graphics.DrawString("Invoice Date", font_1, Brushes.Black, new Point(left, y), formatleft);
+                e.Graphics.DrawString(cust_invoice_m.Invoice_date.ToLongDateString(), lieFont, Brushes.Black, new Point(e.PageBounds.Width / 2, y), formatcenter);
 
-                col += 50;
-                e.Graphics.DrawString("Description ", font_1, Brushes.Black, new Point(left, col), formatleft);
-                e.Graphics.DrawString("Amount", font_1, Brushes.Black, new Point(right, col), formatright);
-                e.Graphics.DrawString(cust_invoice_m.Amount.ToString("0.00"), lieFont, Brushes.Black, new Point(right, col + 20), formatright);
+                y += 50;
+                e.Graphics.DrawString("Description ", font_1, Brushes.Black, new Point(left, y), formatleft);
+                e.Graphics.DrawString("Amount", font_1, Brushes.Black, new Point(right, y), formatright);
+                e.Graphics.DrawString(cust_invoice_m.Amount.ToString("0.00"), lieFont, Brushes.Black, new Point(right, y + 20), formatright);
 
                 for (int i = 0; i <= list_CID.Count - 1; i++)
                 {
-                    col += 20;
-                    e.Graphics.DrawString((i + 1).ToString() + "、" + list_CID[i].Work_Addr, lieFont, Brushes.Black, new Point(left, col), formatleft);
+                    y += 20;
+                    e.Graphics.DrawString((i + 1).ToString() + "、" + list_CID[i].Work_Addr, lieFont, Brushes.Black, new Point(left, y), formatleft);
                 }
                 // As in the PDF, a fixed 300 gap sits between the item lines and the tax
                 // breakdown.
-                col += 300;
+                y += 300;
 
-                e.Graphics.DrawLine(Pens.Black, new Point(left, col), new Point(right, col));
+                e.Graphics.DrawLine(Pens.Black, new Point(left, y), new Point(right, y));
 
-                col += 10;
+                y += 10;
                 // Four right-aligned columns, 100 apart, ending at right: label, net, GST and the
                 // amount including GST.
-                e.Graphics.DrawString("Tax Breakdown ", font_1, Brushes.Black, new Point(right - 300, col), formatright);
-                e.Graphics.DrawString("Net ", font_1, Brushes.Black, new Point(right - 200, col), formatright);
-                e.Graphics.DrawString("GST ", font_1, Brushes.Black, new Point(right - 100, col), formatright);
-                e.Graphics.DrawString("Incl.GST ", font_1, Brushes.Black, new Point(right, col), formatright);
-                col += 20;
-                e.Graphics.DrawString("Standard(5%) ", lieFont, Brushes.Black, new Point(right - 300, col), formatright);
-                e.Graphics.DrawString(cust_invoice_m.Amount.ToString("0.00"), lieFont, Brushes.Black, new Point(right - 200, col), formatright);
-                e.Graphics.DrawString(cust_invoice_m.GST.ToString("0.00"), lieFont, Brushes.Black, new Point(right - 100, col), formatright);
-                e.Graphics.DrawString(cust_invoice_m.Total.ToString("0.00"), lieFont, Brushes.Black, new Point(right, col), formatright);
+                e.Graphics.DrawString("Tax Breakdown ", font_1, Brushes.Black, new Point(right - 300, y), formatright);
+                e.Graphics.DrawString("Net ", font_1, Brushes.Black, new Point(right - 200, y), formatright);
+                e.Graphics.DrawString("GST ", font_1, Brushes.Black, new Point(right - 100, y), formatright);
+                e.Graphics.DrawString("Incl.GST ", font_1, Brushes.Black, new Point(right, y), formatright);
+                y += 20;
+                e.Graphics.DrawString("Standard(5%) ", lieFont, Brushes.Black, new Point(right - 300, y), formatright);
+                e.Graphics.DrawString(cust_invoice_m.Amount.ToString("0.00"), lieFont, Brushes.Black, new Point(right - 200, y), formatright);
+                e.Graphics.DrawString(cust_invoice_m.GST.ToString("0.00"), lieFont, Brushes.Black, new Point(right - 100, y), formatright);
+                e.Graphics.DrawString(cust_invoice_m.Total.ToString("0.00"), lieFont, Brushes.Black, new Point(right, y), formatright);
 
-                col += 30;
-                e.Graphics.DrawString("Total Invoice(CAD)    $" + cust_invoice_m.Total.ToString("0.00"), font_1, Brushes.Black, new Point(right, col), formatright);
-                col += 30;
+                y += 30;
+                e.Graphics.DrawString("Total Invoice(CAD)    $" + cust_invoice_m.Total.ToString("0.00"), font_1, Brushes.Black, new Point(right, y), formatright);
+                y += 30;
                 // The 120 by 60 paid stamp is drawn only when display found the invoice paid.
                 if (pictureBox1.Visible)
-                    e.Graphics.DrawImage(pictureBox1.Image, new Rectangle(right - 200, col, 120, 60));
+                    e.Graphics.DrawImage(pictureBox1.Image, new Rectangle(right - 200, y, 120, 60));
             }
             catch (Exception ex) { MessageBox.Show(ex.Message); }
         }

@@ -62,8 +62,8 @@ namespace NORVEVEX.OUT
             // Sets the start date to the first day of the current month. For example, on the 17th
             // it goes back 16 days to the 1st.
             dateTimePicker1.Text = DateTime.Now.AddDays(-DateTime.Now.Day + 1).ToShortDateString();
-            List<Kind_Info> cst2 = Kind_Info.SelectByAll();
-            comboBox_kind.DataSource = cst2;
+            List<Kind_Info> kind_list = Kind_Info.SelectByAll();
+            comboBox_kind.DataSource = kind_list;
             comboBox_kind.DisplayMember = "Kind_Name";
             comboBox_kind.ValueMember = "Kind_No";
             // Shows no kind as chosen. The product list fills only when the user commits a kind,
@@ -136,8 +136,8 @@ namespace NORVEVEX.OUT
         {
             // Refills the product list for the committed kind; this combo's selection then feeds
             // the single-product query.
-            List<Product_M> cst2 = Product_M.SelectByKind(comboBox_kind.SelectedValue.ToString());
-            comboBox_stk.DataSource = cst2;
+            List<Product_M> pm_list = Product_M.SelectByKind(comboBox_kind.SelectedValue.ToString());
+            comboBox_stk.DataSource = pm_list;
             comboBox_stk.DisplayMember = "P_Name";
             comboBox_stk.ValueMember = "P_No";
         }

@@ -135,7 +135,7 @@ namespace NORVEVEX.PriceQuote
             this.myListView1.TabIndex = 47;
             this.myListView1.UseCompatibleStateImageBehavior = false;
             this.myListView1.View = System.Windows.Forms.View.Details;
-            this.myListView1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.listView1_MouseUp);
+            this.myListView1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.myListView1_MouseUp);
             // 
             // columnHeader1
             // 

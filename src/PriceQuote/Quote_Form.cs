@@ -138,7 +138,7 @@ namespace NORVEVEX.PriceQuote
         /// Opens an in-place editor over the quantity or price cell of the clicked row; header rows
         /// have one subitem and get no editor.
         /// </summary>
-        private void listView1_MouseUp(object sender, MouseEventArgs e)
+        private void myListView1_MouseUp(object sender, MouseEventArgs e)
         {
             try
             {

@@ -809,7 +809,7 @@ namespace NORVEVEX.Trans
             this.textBox_total.TabIndex = 87;
             this.textBox_total.Text = "0";
             this.textBox_total.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.textBox_total.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyDown);
+            this.textBox_total.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_total_KeyDown);
             // 
             // button_start
             // 

@@ -32,12 +32,12 @@ namespace NORVEVEX.Trans
         {
             get
             {
-                int indexs = -1;
+                int index = -1;
 
                 if (listView1.SelectedItems.Count > 0)
-                    indexs = listView1.SelectedItems[0].Index;
+                    index = listView1.SelectedItems[0].Index;
 
-                return indexs;
+                return index;
             }
         }
         private void textBox_orderno_KeyDown(object sender, KeyEventArgs e)
@@ -600,7 +600,7 @@ namespace NORVEVEX.Trans
                 order_no = textBox_orderno.Text;
                 // The stored line count is taken before the update, so Delete runs only when old
                 // lines exist. Every line in the list is then inserted again.
-                int lg = Work_D.SelectbyWorkno(order_no).Count;
+                int line_count = Work_D.SelectbyWorkno(order_no).Count;
                 workm.Contents = textBox_text.Text;
                 workm.Date_Time = DateTime.Parse(dateTimePicker_start.Text);
                 workm.Work_Addr = textBox_workaddr.Text;
@@ -617,10 +617,10 @@ namespace NORVEVEX.Trans
                 workm.House_YN = checkBox_HOUSE.Checked ? "Y" : "N";
                 workm.Vacuumn_Fee = decimal.Parse(textBox_vacumn.Text);
                 bool have = Work_M.Update_workm(dataProvider, workm);                
-                if (lg > 0)
+                if (line_count > 0)
                     have = have && Work_D.Delete(dataProvider, order_no);
-                int I_co = listView1.Items.Count;
-                int I_co2 = 0;
+                int item_count = listView1.Items.Count;
+                int inserted_count = 0;
                 for (int i = 0; i <= listView1.Items.Count - 1; i++)
                 {
                     Work_D wd = new Work_D();
@@ -639,11 +639,11 @@ namespace NORVEVEX.Trans
                     }
                     have = have && Work_D.Insert(dataProvider, wd);
                     if (have)
-                        I_co2++;
+                        inserted_count++;
                 }
                 // Success needs every list row inserted. With an empty list both counts are 0, so
                 // only the header update decides.
-                if (have && I_co == I_co2)
+                if (have && item_count == inserted_count)
                 {
                     MessageBox.Show("销售合同修改成功！", "销售合同", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     button_confirm.Enabled = false;
@@ -768,7 +768,7 @@ namespace NORVEVEX.Trans
             }
         }
 
-        private void textBox1_KeyDown(object sender, KeyEventArgs e)
+        private void textBox_total_KeyDown(object sender, KeyEventArgs e)
         {
             try
             {

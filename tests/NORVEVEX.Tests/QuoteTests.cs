@@ -57,7 +57,7 @@ namespace NORVEVEX.Tests
             row.Selected = true;
             row.EnsureVisible();
             int x = list.Columns[0].Width + (column == 2 ? list.Columns[1].Width : 0) + 10;
-            Ui.Call(f, "listView1_MouseUp", list, new MouseEventArgs(MouseButtons.Left, 1, x, row.Bounds.Y + 2, 0));
+            Ui.Call(f, "myListView1_MouseUp", list, new MouseEventArgs(MouseButtons.Left, 1, x, row.Bounds.Y + 2, 0));
             string box = column == 1 ? "textBox_orderqty" : "textBox_orderprice";
             Assert.True(Ui.Get<TextBox>(f, box).Visible);
             Ui.Get<TextBox>(f, box).Text = text;
