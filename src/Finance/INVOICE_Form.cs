@@ -646,8 +646,7 @@ namespace NORVEVEX.Finance
         {
             try
             {
-                System.IO.Stream myStream;
-                myStream = System.IO.File.OpenWrite(fileName);
+                System.IO.Stream myStream = System.IO.File.OpenWrite(fileName);
                 using (System.IO.StreamWriter sw = new System.IO.StreamWriter(myStream))
                 {
                     sw.Write(myDocument);

@@ -105,7 +105,6 @@ namespace NORVEVEX.PriceQuote
         {
             for (int i = 0; i <= list.Count - 1; i++)
             {
-                ListViewItem lvi;
                 // A header is added whenever Kind_No differs from the previous item, so the list
                 // is expected to be grouped by kind. Kinds A, A, B, A would yield two separate A
                 // headers.
@@ -116,7 +115,7 @@ namespace NORVEVEX.PriceQuote
                     lvgroup.Text = list[i].pkm.Kind_Name;
                     myListView1.Items.Add(lvgroup);
                 }
-                lvi = new ListViewItem(list[i].Pd_Name);
+                ListViewItem lvi = new ListViewItem(list[i].Pd_Name);
 
                 lvi.SubItems.Add("0");
                 lvi.SubItems.Add(list[i].Price.ToString());
@@ -633,7 +632,6 @@ namespace NORVEVEX.PriceQuote
                 List<Cst_Quote_D> list = Cst_Quote_D.SelectByQuoteNo(cqm.Quote_No);
                 for (int i = 0; i <= list.Count - 1; i++)
                 {
-                    ListViewItem lvi;
                     // Detail rows are expected to be grouped by kind; a change of Kind_No closes
                     // the running group total.
                     if (i == 0 || list[i].pkd.pkm.Kind_No != list[i - 1].pkd.pkm.Kind_No)
@@ -648,7 +646,7 @@ namespace NORVEVEX.PriceQuote
                         lvgroup.Text = list[i].pkd.pkm.Kind_Name;
                         myListView1.Items.Add(lvgroup);
                     }
-                    lvi = new ListViewItem(list[i].pkd.Pd_Name);
+                    ListViewItem lvi = new ListViewItem(list[i].pkd.Pd_Name);
 
                     lvi.SubItems.Add(list[i].Qty.ToString());
                     lvi.SubItems.Add(list[i].price.ToString());
