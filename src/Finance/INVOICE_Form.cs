@@ -188,11 +188,14 @@ namespace NORVEVEX.Finance
 
                 Interface.IDataProvider IDP = Evvetia_Fun.OpenOracleProvider();
                 bool _run = Cust_Invoice_D.Delete(IDP, dlv_no);
-                // The invoice falls by the removed row's own amount (column 2) and its 5% GST.
+                // The invoice falls by the removed row's own amount (column 2) and its 5% GST,
+                // rounded to cents half away from zero as the row's click shows it (835.50 takes
+                // off 41.78 and 877.28).
                 decimal row_amount = decimal.Parse(listView1.Items[Index].SubItems[2].Text);
+                decimal row_gst = Math.Round(row_amount * 0.05m, 2, MidpointRounding.AwayFromZero);
                 cust_invoice_m.Amount -= row_amount;
-                cust_invoice_m.GST -= row_amount * 0.05m;
-                cust_invoice_m.Total -= row_amount * 1.05m;
+                cust_invoice_m.GST -= row_gst;
+                cust_invoice_m.Total -= row_amount + row_gst;
                 cust_invoice_m.Balance -= row_amount;
                 // Reduce Sale_Comein by the selected row's sale minus its cost, read from columns
                 // 5 and 4. A row with sale 300.00 and cost 200.00 takes 100.00 off.

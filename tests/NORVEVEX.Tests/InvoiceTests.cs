@@ -283,6 +283,9 @@ namespace NORVEVEX.Tests
         {
             string k;
             string cst = Customer(out k);
+            // 835.50 has a GST of 41.775: the save stores 1035.50 / 51.78 / 1087.28 and the
+            // removal takes off 41.78, leaving K..2's 200.00 / 10.00 / 210.00.
+            Db.Exec("update work_m set amount = 835.50 where dlv_no = @p0", k + "1");
             using (INVOICE_Form form = Pick(cst))
             {
                 Tick(form, 0);
